@@ -1,0 +1,21 @@
+namespace Canvas_Desktop_Imaging.Data.Settings
+{
+    class SettingsUtility
+    {
+        /// <summary>
+        /// Empty when no settings row exists, and null when the row has no path.
+        /// </summary>
+        public static string DicomStoragePath
+        {
+            get
+            {
+                ImageStorageSettings e = ImageStorageSettings.Instance;
+
+                if (e != null)
+                    return e.DicomStoragePath;
+
+                return string.Empty;
+            }
+        }
+    }
+}

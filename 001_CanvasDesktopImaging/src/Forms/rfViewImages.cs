@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.WinExplorer;
+using Canvas_Desktop_Imaging.Controls.Imaging;
+using Canvas_Desktop_Imaging.Data;
+
+namespace Canvas_Desktop_Imaging.Forms
+{
+    public partial class rfViewImages : RibbonForm
+    {
+        /// <summary>
+        /// Each tab document maps to the viewer it hosts. The map owns the viewers, which are
+        /// disposed and removed when their tab closes.
+        /// </summary>
+        private Dictionary<DevExpress.XtraBars.Docking2010.Views.BaseDocument, xcImageViewer> imageDocumentManager;
+
+        public rfViewImages(List<Images> Images)
+        {
+            InitializeComponent();
+
+            imageDocumentManager = new Dictionary<DevExpress.XtraBars.Docking2010.Views.BaseDocument, xcImageViewer>();
+
+            foreach (var img in Images)
+            {
+                // The collection only accepts objects from its own session, so it is switched to
+                // the session of each incoming image before the add.
+                if(xpcImages.Session != img.Session) xpcImages.Session = img.Session;
+                xpcImages.Add(img);
+            }
+
+            Ribbon.Minimized = true;
+        }
+
+        private void rfViewImages_Load(object sender, EventArgs e)
+        {
+            DevExpress.XtraBars.Docking2010.Views.BaseDocument doc = CreateDocument();
+
+            if (imageDocumentManager.ContainsKey(doc))
+                CurrentImageViewer = imageDocumentManager[doc];
+        }
+
+        private xcImageViewer CurrentImageViewer { get; set; }
+
+        private void wevThumbnails_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            Images img = wevThumbnails.GetFocusedRow() as Images;
+            if (img != null)
+            {
+                if (!splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.ShowWaitForm();
+
+                // This is null until a document is registered, and then the selection changes
+                // nothing.
+                if (CurrentImageViewer != null)
+                {
+                    try
+                    {
+                        // A failed load leaves this viewer blank instead of raising, and the wait
+                        // form below still closes.
+                        CurrentImageViewer.Image = img.LoadImage();
+                    }
+                    catch (Exception)
+                    {
+                        CurrentImageViewer.Image = null;
+                    }
+                }
+
+                if(splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        private DevExpress.XtraBars.Docking2010.Views.BaseDocument CreateDocument()
+        {
+            xcImageViewer viewer = new xcImageViewer();
+            DevExpress.XtraBars.Docking2010.Views.BaseDocument doc = tabbedView1.AddDocument(viewer);
+            // Any DocumentActivated raised inside AddDocument finds no entry yet, which is why
+            // Load sets the current viewer itself.
+            imageDocumentManager.Add(doc, viewer);
+            return doc;
+        }
+
+        private void tabbedView1_DocumentActivated(object sender, DevExpress.XtraBars.Docking2010.Views.DocumentEventArgs e)
+        {
+            if(imageDocumentManager.ContainsKey(e.Document))
+                CurrentImageViewer = imageDocumentManager[e.Document];
+        }
+
+        private void tabbedView1_DocumentClosing(object sender, DevExpress.XtraBars.Docking2010.Views.DocumentCancelEventArgs e)
+        {
+            if (imageDocumentManager.ContainsKey(e.Document))
+            {
+                imageDocumentManager[e.Document].Dispose();
+                imageDocumentManager.Remove(e.Document);
+            }
+        }
+
+        /// <summary>
+        /// New tabs become current only when activated.
+        /// </summary>
+        private void bbiAddDocumentView_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            CreateDocument();
+        }
+    }
+}

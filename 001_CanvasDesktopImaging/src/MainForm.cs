@@ -1,0 +1,610 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.Xpo.DB;
+using DevExpress.Data.Filtering;
+using Alvevia.Canvas.Desktop.Dicom;
+using Canvas_Desktop_Imaging.Forms.Settings;
+using DevExpress.XtraGrid.Views.WinExplorer;
+using System.Linq.Expressions;
+using DevExpress.Xpo;
+using System.ComponentModel;
+using DevExpress.XtraGrid.Columns;
+using Dicom;
+using System.Timers;
+using Canvas_Desktop_Imaging.Forms.Printing;
+using Canvas_Desktop_Imaging.Controls;
+using Canvas_Desktop_Imaging.Forms.Reports;
+using Canvas_Desktop_Imaging.Utility;
+using Canvas_Desktop_Imaging.Utility.Helpers;
+using Canvas_Desktop_Imaging.Utility.Servers;
+using Cyotek.Windows.Forms;
+using Alvevia.RemotePointing;
+using Alvevia.BioTouch;
+
+
+namespace Canvas_Desktop_Imaging
+{
+    public partial class MainForm : RibbonForm
+    {
+        private global::Canvas_Desktop_Imaging.Controls.Help.xcDocumentationList xcDocList;
+        private global::Alvevia.YouTube.xcYouTubeChannel xcYouTube;
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageHome;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar1;
+        private DevExpress.XtraEditors.SplitContainerControl sccMainApplication;
+        private DevExpress.XtraScheduler.DateNavigator dateNavigator1;
+        private DevExpress.XtraGrid.GridControl gcPatients;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarButtonItem bbiOpenImage;
+        private DevExpress.XtraEditors.PictureEdit pictureEdit1;
+        private DevExpress.XtraBars.BarButtonItem bbiFilter;
+        private DevExpress.XtraBars.BarButtonItem bbiOpenDicom;
+        private DevExpress.XtraBars.BarButtonItem bbiFastForwardFourierTransform;
+        private DevExpress.XtraBars.BarButtonItem bbiNewPatient;
+        private DevExpress.XtraBars.BarButtonItem bbiEditImage;
+        private DevExpress.XtraBars.BarButtonItem bbiImportImage;
+        private DevExpress.Xpo.XPCollection xpcPatients;
+        private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit1;
+        private DevExpress.XtraGrid.Views.Layout.LayoutView lvPatients;
+        private DevExpress.XtraGrid.Columns.LayoutViewColumn colPatientID;
+        private DevExpress.XtraGrid.Columns.LayoutViewColumn colFamilyName;
+        private DevExpress.XtraGrid.Columns.LayoutViewColumn colGivenName;
+        private DevExpress.XtraGrid.Columns.LayoutViewColumn colDateTimeofBirth;
+        private DevExpress.XtraGrid.Columns.LayoutViewColumn colPatientImage;
+        private DevExpress.XtraBars.BarEditItem beiPatientSearch;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit ritePatientSearch;
+        private DevExpress.XtraBars.BarButtonItem bbiPatientSearch;
+        private DevExpress.XtraBars.BarButtonItem bbiClearPatientSearch;
+        private DevExpress.XtraGrid.GridControl gcImages;
+        private DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView wevImages;
+        private DevExpress.XtraGrid.Columns.GridColumn coluid;
+        private DevExpress.XtraGrid.Columns.GridColumn layoutViewColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn layoutViewColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn colcreated;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeriesInstanceUID;
+        private DevExpress.XtraGrid.Columns.GridColumn colReferencedSOPInstanceUID;
+        private DevExpress.XtraGrid.Columns.GridColumn colSOPInstanceUID;
+        private DevExpress.XtraGrid.Columns.GridColumn colStudyInstanceUID;
+        private DevExpress.XtraGrid.Columns.GridColumn colSOPClassUID;
+        private DevExpress.XtraGrid.Columns.GridColumn colStudyDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colComment;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomData;
+        private DevExpress.XtraGrid.Columns.GridColumn colAnnotationXML;
+        private DevExpress.XtraGrid.Columns.GridColumn colThumbnail;
+        private DevExpress.XtraGrid.Columns.GridColumn colModality;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeriesNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colDicomImage;
+        private DevExpress.XtraGrid.Columns.GridColumn colStoragePath;
+        private DevExpress.XtraGrid.Columns.GridColumn colLaterality;
+        private DevExpress.XtraGrid.Columns.GridColumn colTransitTime;
+        private DevExpress.XtraGrid.Columns.GridColumn colManufacturerModelName;
+        private DevExpress.XtraGrid.Columns.GridColumn colICD9;
+        private DevExpress.XtraGrid.Columns.GridColumn colICD10;
+        private DevExpress.XtraGrid.Columns.GridColumn colImpression;
+        private DevExpress.XtraGrid.Columns.GridColumn colPhysician;
+        private DevExpress.XtraGrid.Columns.GridColumn colImageType;
+        private DevExpress.XtraGrid.Columns.GridColumn colFrameCount;
+        private DevExpress.XtraGrid.Columns.GridColumn colFileSize;
+        private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit2;
+        private DevExpress.XtraBars.BarButtonItem bbiAccessDatabase;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageDatabase;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
+        private DevExpress.XtraGrid.Columns.GridColumn colSelected;
+        private DevExpress.XtraBars.BarButtonItem bbiTEst;
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewField layoutViewField_colPatientID;
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewField layoutViewField_colFamilyName;
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewField layoutViewField_colGivenName;
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewField layoutViewField_colDateTimeofBirth;
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewField layoutViewField_colPatientImage;
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewCard layoutViewCard1;
+        private DevExpress.XtraBars.BarButtonItem bbiSettings;
+        private DevExpress.XtraBars.BarButtonItem bbiImportDicoms;
+        private DevExpress.XtraBars.BarButtonItem bbiRemoveImages;
+        private DevExpress.XtraGrid.Columns.GridColumn colSummary;
+        private DevExpress.XtraBars.BarButtonItem bbiSelectAllImages;
+        private DevExpress.XtraBars.BarButtonItem bbiViewSelectedImages;
+        private DevExpress.XtraBars.BarCheckItem bciViewMedium;
+        private DevExpress.XtraBars.BarCheckItem bciViewLarge;
+        private DevExpress.XtraBars.BarCheckItem bciViewExtraLarge;
+        private DevExpress.XtraBars.BarCheckItem bciViewTiles;
+        private DevExpress.XtraBars.BarCheckItem bciViewList;
+        private DevExpress.XtraBars.BarCheckItem bciViewContent;
+        private DevExpress.XtraBars.BarButtonGroup barButtonGroup1;
+        private DevExpress.XtraBars.BarButtonGroup barButtonGroup2;
+        private DevExpress.XtraBars.BarButtonItem bbiSortImagesAscending;
+        private DevExpress.XtraBars.BarButtonItem bbiSortImagesDescending;
+        private DevExpress.XtraBars.BarButtonItem bbiImportImages;
+        private DevExpress.XtraBars.BarButtonItem bbiPrintSelectedImages;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private DevExpress.XtraBars.BarButtonItem bbiPrintSummary;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
+        private DevExpress.XtraBars.Ribbon.BackstageViewControl backstageViewControl1;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl1;
+        private DevExpress.XtraEditors.PictureEdit pictureEdit2;
+        private DevExpress.XtraBars.Ribbon.BackstageViewButtonItem bsvbiEmailSupport;
+        private DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator backstageViewItemSeparator1;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem1;
+        private DevExpress.XtraBars.Ribbon.BackstageViewButtonItem bsvbiImportDicoms;
+        private DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator backstageViewItemSeparator2;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl bsvccDocumentation;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem bsvtiDocumentation;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl bsvccYouTube;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem2;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl3;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl4;
+        private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
+        private DevExpress.XtraEditors.TextEdit PatientIDTextEdit;
+        private DevExpress.XtraEditors.TextEdit FamilyNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit GivenNameTextEdit;
+        private DevExpress.XtraEditors.DateEdit DateTimeofBirthDateEdit;
+        private DevExpress.XtraEditors.PictureEdit PatientImagePictureEdit;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForPatientID;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForPatientImage;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForFamilyName;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForGivenName;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForDateTimeofBirth;
+        private DevExpress.XtraTab.XtraTabControl xtcLayouts;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraBars.BarButtonItem bbiAddLayoutCell;
+        private DevExpress.XtraBars.BarButtonItem bbiRemoveLayoutItem;
+        private DevExpress.XtraBars.BarButtonItem bbiSaveLayout;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup6;
+        private DevExpress.XtraLayout.LayoutControl lcImageViewerCanvas;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraBars.BarButtonItem bbiSelectLayout;
+        private DevExpress.XtraBars.BarButtonItem bbiBrowseLayouts;
+        private DevExpress.XtraBars.BarCheckItem bciPatientPanel;
+        private DevExpress.XtraBars.BarButtonItem bbiNewLayout;
+        private DevExpress.XtraBars.BarButtonItem bbiCustomizeLayout;
+        private DevExpress.XtraBars.BarButtonItem bbiClearLayout;
+        private DevExpress.XtraBars.BarCheckItem bciToolbars;
+        private DevExpress.XtraBars.BarButtonItem bbiExportJpegs;
+        private DevExpress.XtraBars.BarButtonItem bbiExportDicoms;
+        private DevExpress.XtraBars.BarButtonItem bbiExportReport;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup3;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageImaging;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup5;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup7;
+        private DevExpress.XtraBars.BarButtonItem bbiToolSelection;
+        private DevExpress.XtraBars.BarButtonItem bbiToolWindowLevel;
+        private DevExpress.XtraBars.BarButtonItem bbiToolZoom;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup8;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup9;
+        private DevExpress.XtraBars.BarButtonItem bbiZoomIn;
+        private DevExpress.XtraBars.BarButtonItem bbiZoomOut;
+        private DevExpress.XtraBars.BarButtonItem bbiZoomToFit;
+        private DevExpress.XtraBars.BarButtonItem bbiRemovePatient;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup10;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageWorklist;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup11;
+        private DevExpress.XtraTab.XtraTabControl xtcMainView;
+        private DevExpress.XtraTab.XtraTabPage xtpImaging;
+        private DevExpress.XtraTab.XtraTabPage xtpWorklist;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
+        private DevExpress.XtraBars.BarButtonItem bbiViewImaging;
+        private DevExpress.XtraBars.BarButtonItem bbiWorklist;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup12;
+        private DevExpress.XtraBars.BarButtonItem bbiWorklistImport;
+        private DevExpress.XtraBars.BarButtonItem bbiWorklistNewOrder;
+        private DevExpress.XtraBars.BarButtonItem bbiWorklistRemoveItem;
+        private DevExpress.XtraBars.BarButtonItem bbiWorklistRefresh;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup13;
+        private DevExpress.XtraGrid.GridControl gcMWL;
+        private DevExpress.XtraGrid.Views.Grid.GridView gcvMWL;
+        private DevExpress.Xpo.XPCollection xpcModalityWorklist;
+        private DevExpress.XtraGrid.Columns.GridColumn colAlveviaScheduledDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colInstitutionName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPatientName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPatientID1;
+        private DevExpress.XtraGrid.Columns.GridColumn colPatientBirthdate;
+        private DevExpress.XtraGrid.Columns.GridColumn colManufacturerModelName1;
+        private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl2;
+        private DevExpress.XtraEditors.DateEdit AlveviaScheduledDateDateEdit;
+        private DevExpress.XtraEditors.TextEdit AccessionNumberTextEdit;
+        private DevExpress.XtraEditors.TextEdit ModalityTextEdit;
+        private DevExpress.XtraEditors.TextEdit InstitutionNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit ReferringPhysicianNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit RequestingPhysicianNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit PatientNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private DevExpress.XtraEditors.DateEdit PatientBirthdateDateEdit;
+        private DevExpress.XtraEditors.TextEdit SexTextEdit;
+        private DevExpress.XtraEditors.TextEdit WeightTextEdit;
+        private DevExpress.XtraEditors.TextEdit StudyInstanceUIDTextEdit;
+        private DevExpress.XtraEditors.TextEdit RequestedProcedureDescriptionTextEdit;
+        private DevExpress.XtraEditors.TextEdit AdmissionIDTextEdit;
+        private DevExpress.XtraEditors.DateEdit ScheduledProcedureStartDateDateEdit;
+        private DevExpress.XtraEditors.DateEdit ScheduledProcedureStepStartTimeDateEdit;
+        private DevExpress.XtraEditors.DateEdit ScheduledProcedureEndDateDateEdit;
+        private DevExpress.XtraEditors.DateEdit ScheduledProcedureStepEndTimeDateEdit;
+        private DevExpress.XtraEditors.TextEdit ScheduledProcedurePhysicianNameTextEdit;
+        private DevExpress.XtraEditors.TextEdit ScheduledProcedureDescriptionTextEdit;
+        private DevExpress.XtraEditors.TextEdit ScheduledProcedureIDTextEdit;
+        private DevExpress.XtraEditors.TextEdit ScheduledProcedureLocationTextEdit;
+        private DevExpress.XtraEditors.TextEdit StationAETitleTextEdit;
+        private DevExpress.XtraEditors.TextEdit RequestedProcedureIDTextEdit;
+        private DevExpress.XtraEditors.TextEdit ReasonForProcedureTextEdit;
+        private DevExpress.XtraEditors.TextEdit ProcedurePriorityTextEdit;
+        private DevExpress.XtraEditors.CheckEdit ActiveCheckEdit;
+        private DevExpress.XtraEditors.TextEdit ManufacturerModelNameTextEdit;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForModality;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForInstitutionName;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForReferringPhysicianName;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForRequestingPhysicianName;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForSex;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForWeight;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForStudyInstanceUID;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForRequestedProcedureDescription;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForAdmissionID;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureStartDate;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureStepStartTime;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup7;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForPatientBirthdate;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForPatientName;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup8;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForAlveviaScheduledDate;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForAccessionNumber;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup6;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureEndDate;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureStepEndTime;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedurePhysicianName;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureDescription;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureID;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForScheduledProcedureLocation;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForStationAETitle;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForRequestedProcedureID;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForReasonForProcedure;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForProcedurePriority;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForActive;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForManufacturerModelName;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup14;
+        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
+        private System.ComponentModel.IContainer components = null;
+
+        #region Constructor Code
+
+        /// <summary>
+        /// The layout manager owns the image viewers on lcImageViewerCanvas. The DICOM server
+        /// exists only when the program is set up to receive images.
+        /// </summary>
+        ImageViewLayoutManager _layoutViewManager;
+        AlveviaDicomServer _dicomServer;
+        DateTime _selectedDate;
+
+        PatientApplicationMode _applicationMode = PatientApplicationMode.None;
+
+        public MainForm()
+        {
+            InitializeComponent();
+
+            // Clearing first stops these sorts from stacking onto any set in the designer. The
+            // order matters: family name is the main key, and given name only breaks ties between
+            // equal family names.
+            xpcPatients.Sorting.Clear();
+            xpcPatients.Sorting.Add(new SortProperty("FamilyName", DevExpress.Xpo.DB.SortingDirection.Ascending));
+            xpcPatients.Sorting.Add(new SortProperty("GivenName", DevExpress.Xpo.DB.SortingDirection.Ascending));
+
+            // The documentation and YouTube controls are created in code and placed in the
+            // backstage client controls. Dock Fill makes them fill their tab.
+            xcDocList = new global::Canvas_Desktop_Imaging.Controls.Help.xcDocumentationList();
+            xcDocList.BackColor = System.Drawing.Color.Transparent;
+            xcDocList.Dock = DockStyle.Fill;
+            xcDocList.Parent = this.bsvccDocumentation;
+
+            xcYouTube = new global::Alvevia.YouTube.xcYouTubeChannel();
+            xcYouTube.BackColor = System.Drawing.Color.Transparent;
+            xcYouTube.Dock = DockStyle.Fill;
+            xcYouTube.Parent = this.bsvccYouTube;
+
+            // The backstage view opens on the documentation tab.
+            bsvtiDocumentation.Selected = true;
+            // Starts hidden to match the expanded split panel at startup. The collapse handler
+            // takes over visibility from here on.
+            dataLayoutControl1.Visible = false;
+
+            // This handler is attached to sccMainApplication, whatever its name says. It is the
+            // only place outside the constructor that changes dataLayoutControl1.Visible.
+            sccMainApplication.SplitGroupPanelCollapsed += new SplitGroupPanelCollapsedEventHandler(splitContainerControl1_SplitGroupPanelCollapsed);
+
+
+            // This must be created before MainForm_Load, which calls NewLayout on it without a
+            // null check. ClearLayout checks for null because it can run from paths that do not
+            // guarantee this.
+            LayoutViewManager = new ImageViewLayoutManager(lcImageViewerCanvas);
+            LayoutViewManager.SelectedImageViewerChanged += new SelectedImageViewerChangedEventHandler(LayoutViewManager_SelectedImageViewerChanged);
+
+            // With the headers hidden, the user cannot switch these tabs directly. Pages change
+            // only through code, such as the ApplicationMode setter.
+            xtcLayouts.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
+            xtcMainView.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
+
+        }
+
+        public PatientApplicationMode ApplicationMode
+        {
+            get { return _applicationMode; }
+            set
+            {
+                _applicationMode = value;
+
+                // Changing sccMainApplication.Collapsed raises SplitGroupPanelCollapsed, so each
+                // mode also decides whether dataLayoutControl1 is shown.
+                switch (_applicationMode)
+                {
+                    // None and Lookup behave the same: the patient panel is shown, the Home ribbon
+                    // page is selected, and the panel toggle is checked.
+                    case PatientApplicationMode.None:
+                    case PatientApplicationMode.Lookup:
+
+                        sccMainApplication.Collapsed = false;
+                        ribbonControl1.SelectedPage = ribbonPageHome;
+                        bciPatientPanel.Checked = true;
+                        break;
+
+                    // Imaging collapses the patient panel to give the viewer the full width, and
+                    // keeps the panel toggle in step with that.
+                    case PatientApplicationMode.Imaging:
+
+                        sccMainApplication.Collapsed = true;
+                        ribbonControl1.SelectedPage = ribbonPageImaging;
+                        bciPatientPanel.Checked = false;
+                        xtcMainView.SelectedTabPage = xtpImaging;
+
+
+                        break;
+
+                    // Worklist does not change the ribbon page or bciPatientPanel, so both keep
+                    // whatever the previous mode set.
+                    case PatientApplicationMode.Worklist:
+
+                        sccMainApplication.Collapsed = false;
+                        xtcMainView.SelectedTabPage = xtpWorklist;
+
+
+                        break;
+                }
+
+            }
+        }
+        #endregion
+
+        
+        void LayoutViewManager_SelectedImageViewerChanged(object sender, SelectedImageViewerChangedEventArgs args)
+        {
+            
+        }
+
+        void splitContainerControl1_SplitGroupPanelCollapsed(object sender, SplitGroupPanelCollapsedEventArgs e)
+        {
+            // The patient detail layout is visible only while the split panel is collapsed, and
+            // hidden while it is expanded.
+            dataLayoutControl1.Visible = e.Collapsed;
+        }
+
+        
+        ImageViewLayoutManager LayoutViewManager
+        {
+            get { return _layoutViewManager; }
+            set { _layoutViewManager = value; }
+        }
+
+        AlveviaDicomServer DicomServer
+        {
+            get { return _dicomServer; }
+            set { _dicomServer = value; }
+        }
+
+        private void bbiOpenImage_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            // Only JPEG, PNG and BMP files are offered. DICOM files have their own command,
+            // bbiOpenDicom.
+            dialog.Filter = "Image Types|*.jpg;*.png;*.bmp";
+
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                // Image.FromFile keeps the file open for as long as this Image is alive, so the
+                // file cannot be moved or deleted while it is shown.
+                pictureEdit1.Image = System.Drawing.Image.FromFile(dialog.FileName);
+            }
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            SortPatient(DevExpress.Xpo.DB.SortingDirection.Descending);
+            dateNavigator1.DateTime = DateTime.Today;
+            // This starts with an empty layout, so the canvas has a layout before any patient or
+            // image is chosen.
+            LayoutViewManager.NewLayout();
+
+
+            // The DICOM server is created only when IsDicomServer is true. Otherwise DicomServer
+            // stays null, and any caller must check it before use.
+            if (AlveviaDicomServer.IsDicomServer)
+            {
+                DicomServer = new AlveviaDicomServer();
+                DicomServer.Initialize();
+            }
+
+            // At startup the worklist shows only entries for the current day.
+            WorklistDataHelper.Load(DateTime.Today, xpcModalityWorklist);
+             
+
+
+        }
+
+        private void bbiClearPatientSearch_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ClearPatientSearch();
+        }
+
+        /// <summary>
+        /// This resets the search box, the date navigator and the layout together, so the three
+        /// stay consistent.
+        /// </summary>
+        void ClearPatientSearch()
+        {
+            // The layout is reset before the search box and date, so images from the previous
+            // patient are not left on the canvas.
+            ClearLayout();
+            beiPatientSearch.EditValue=string.Empty;
+            dateNavigator1.DateTime = DateTime.Today;
+            // The value passed here must not be empty, because SearchForPatients does nothing on
+            // an empty string. With an empty value, the grid would keep the previous results
+            // instead of reloading under this filter.
+            SearchForPatients("ZZZZ-999-ZZZ-99");
+        }
+
+        void ClearLayout()
+        {
+            if (LayoutViewManager != null)
+                LayoutViewManager.NewLayout();
+
+            
+        }
+        void SearchForPatients(string QueryString = "")
+        {
+            ClearLayout();
+            // An empty or null query leaves the patient collection as it was. Only the layout is
+            // cleared.
+            if (! string.IsNullOrEmpty(QueryString))
+            {
+                // Each search gets a fresh Session, so patients are read again from the database
+                // rather than taken from objects cached by an earlier search.
+                Session session = new Session();
+
+                xpcPatients.Session = session;
+
+                // Family and given names match anywhere in the text, but PatientID matches only as
+                // a prefix. With "smi", both "Smith" and "Goldsmith" match. With "12", ID "1234"
+                // matches but "5123" does not. The query is passed as a parameter, so characters
+                // typed in the search box are not read as criteria syntax.
+                CriteriaOperator op = CriteriaOperator.Parse("FamilyName like ? or GivenName like ? or PatientID like ?",
+                    "%" + QueryString + "%", "%" + QueryString + "%", QueryString + "%");
+
+                xpcPatients.LoadingEnabled = true;
+                xpcPatients.Filter = op;
+                xpcPatients.Load();
+            }
+        }
+
+        private void dateNavigator1_EditDateModified(object sender, EventArgs e)
+        {
+            
+        }
+
+        void LookupByDate(DateTime dateTime)
+        {          
+
+            ClearPatientSearch();
+
+            // Items are removed one at a time from the front until the count reaches zero. This
+            // empties whatever the collection still holds after ClearPatientSearch.
+            while (xpcPatients.Count != 0)
+                xpcPatients.Remove(xpcPatients[0]);
+
+            // This round trip through the short date string keeps only the date part. For example,
+            // an input of 14:30 becomes 00:00 of the same day.
+            DateTime date = DateTime.Parse(dateTime.ToShortDateString());
+            DateTime dateend = date.AddDays(1);
+
+
+            // The start is the day's midnight and the end is the next midnight with a strict "<",
+            // so the range covers exactly one calendar day. A study at 23:59 is included, and one
+            // at 00:00 the following day is not.
+            CriteriaOperator op = CriteriaOperator.Parse(string.Format("StudyDate >= #{0}# and StudyDate < #{1}#", date, dateend));
+
+            var images = new XPCollection<Data.Images>(DevExpress.Xpo.XpoDefault.Session, op);
+
+            List<Data.Patients> patients = new List<Data.Patients>();
+
+
+            // When no images match the day, the patient list stays empty after the clearing above.
+            if (images.Count > 0)
+            {                
+                // With loading disabled, the collection keeps only the patients added by hand
+                // below and does not fetch from the database. Criteria and Filter are cleared so
+                // that those added patients are not hidden by the last text search.
+                xpcPatients.LoadingEnabled = false;
+                xpcPatients.Criteria = null;
+                xpcPatients.Filter = null;
+
+
+                foreach (Data.Images im in images)
+                {                   
+                    // One patient can have many images on the same day, so this check keeps each
+                    // patient only once. Within one XPO session the same record comes back as the
+                    // same object, so the reference comparison catches the repeats.
+                    if (!patients.Contains(im.patientUID))
+                        patients.Add(im.patientUID);
+                }
+
+                foreach (Data.Patients p in patients)
+                    xpcPatients.Add(p);
+
+            }
+
+
+            
+
+
+
+
+        }
+
+        private void bbiPatientSearch_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // A null EditValue gets through the cast and is treated as an empty query.
+            SearchForPatients((string)beiPatientSearch.EditValue);
+        }
+
+        private void bbiFilter_ItemClick(object sender, ItemClickEventArgs e)
+        {
+
+            // The cast below needs an image that is already loaded. With nothing loaded, the
+            // command does nothing.
+            if (pictureEdit1.Image != null)
+            {
+
+                AForge.Imaging.UnmanagedImage img = AForge.Imaging.UnmanagedImage.FromManagedImage((System.Drawing.Bitmap)pictureEdit1.Image);
+
+                AForge.Imaging.Filters.HistogramEqualization f1 = new AForge.Imaging.Filters.HistogramEqualization();
+
+                f1.ApplyInPlace(img);
+
+                
+                AForge.Imaging.Filters.ContrastStretch f4 = new AForge.Imaging.Filters.ContrastStretch();
+                AForge.Imaging.Filters.GammaCorrection f5 = new AForge.Imaging.Filters.GammaCorrection(-200);
+                AForge.Imaging.Filters.ContrastCorrection f6 = new AForge.Imaging.Filters.ContrastCorrection(150);
+                AForge.Imaging.Filters.BrightnessCorrection f7 = new AForge.Imaging.Filters.BrightnessCorrection(-50);
+
+
+            }             
+        }
+
+        private void bbiOpenDicom_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            // Only .dcm files are offered here. Plain image formats go through bbiOpenImage.
+            dialog.Filter = "Dicom Images|*.dcm";
+
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                pictureEdit1.Image = DicomUtility.OpenImage(dialog.FileName);
+            }
+        }
+    }
+}

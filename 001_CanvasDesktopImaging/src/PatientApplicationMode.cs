@@ -1,0 +1,6 @@
+using System.Linq;
+
+namespace Canvas_Desktop_Imaging
+{
+  public enum PatientApplicationMode { None, Lookup, Imaging, Worklist }
+}

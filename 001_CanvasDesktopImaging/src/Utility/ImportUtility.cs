@@ -1,0 +1,276 @@
+using System;
+using DevExpress.Xpo;
+using Canvas_Desktop_Imaging.Data;
+using System.Windows.Forms;
+using Alvevia.Canvas.Desktop.Dicom.Data;
+using Canvas_Desktop_Imaging.Data.Settings;
+using System.IO;
+using O2S.Components.PDFView4NET;
+
+namespace Canvas_Desktop_Imaging.Utility
+{
+    class ImportUtility
+    {
+        internal static void ImportDicoms(Canvas_Desktop_Imaging.Data.Patients currentPatient, string[] FileNames)
+        {
+            string ImagestoragePath = SettingsUtility.DicomStoragePath;
+            foreach (string FileName in FileNames)
+            {
+                DicomFileSummaryInformation objInfo = DicomFileSummaryInformation.Open(FileName);
+                string DicomStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, objInfo.StudyDate);
+                string DicomFileName = string.Format("{0}.dcm",objInfo.SeriesInstanceUid);
+                string DicomFilePath = string.Format("{0}\\{1}", DicomStoragePath, DicomFileName);
+
+                string ThumbnailStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, objInfo.StudyDate);
+                string ThumbnailFileName = string.Format("{0}.jpg", objInfo.SeriesInstanceUid);
+                string ThumbnailFilePath = string.Format("{0}\\{1}", ThumbnailStoragePath, ThumbnailFileName);
+                try
+                {
+                    if (!IsPlainFileName(objInfo.SeriesInstanceUid))
+                        continue;
+
+                    File.Copy(FileName, DicomFilePath, true);
+                    System.Drawing.Image image = objInfo.OpenFirstImageFrame();
+                    ImageUtility.ResizeImage(image, 200).Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+
+                    Images studyImage = new Images(XpoDefault.Session)
+                    {
+                        created = DateTime.Now,
+                        patientUID = currentPatient,
+                        SeriesInstanceUID = objInfo.SeriesInstanceUid,
+                        StoragePath = DicomStoragePath,
+                        DicomImage = DicomFileName,
+                        StudyDate = objInfo.StudyDate,
+                        ManufacturerModelName = objInfo.ManufacturerModelName,
+                        Modality = objInfo.Modality,
+                        ThumbnailImage = ThumbnailFileName,
+                        Laterality = objInfo.Laterality
+
+                    };
+                    currentPatient.ImageCollection.Add(studyImage);
+                    studyImage.Save();
+                }
+                catch (Exception) { }
+            }
+            currentPatient.Save();
+        }
+
+        internal static void ImportDicoms(string Path = "")
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(Path))
+                {
+                    FolderBrowserDialog dialog;
+                    dialog = new FolderBrowserDialog() { Description = "Please Select the folder that contains the DICOMs to import" };
+                    if (dialog.ShowDialog() == DialogResult.Cancel)
+                        return;
+                    else
+                        Path = dialog.SelectedPath;
+                }
+
+                string[] FileNames = System.IO.Directory.GetFiles(Path, "*.dcm");
+                foreach (string FilePath in FileNames)
+                {
+                    ImportUtility.ImportDicom(FilePath);
+                }
+
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        internal static bool ImportImage(Patients CurrentPatient, ImageImportObject iio, int InstanceNumber)
+        {
+            bool success = true;
+            try
+            {
+
+                var DicomObject = CurrentPatient.CreateDicomObject();
+
+                DicomObject.Laterality = iio.Laterality.ToString();
+                DicomObject.ManufacturerModelName = iio.Instrument;
+                DicomObject.StudyDate = iio.StudyDate;
+                DicomObject.Instance = InstanceNumber;
+                DicomObject.ImageSourceFile = iio.FileName;
+                
+
+                DicomObject.InitializeDicomInstances();
+
+                string ImagestoragePath = SettingsUtility.DicomStoragePath;
+
+                string DicomStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, DicomObject.StudyDate);
+                string DicomFileName = string.Format("{0}.dcm", DicomObject.SeriesInstanceUid);
+                string DicomFilePath = string.Format("{0}\\{1}", DicomStoragePath, DicomFileName);
+
+                string ThumbnailStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, DicomObject.StudyDate);
+                string ThumbnailFileName = string.Format("{0}.jpg", DicomObject.SeriesInstanceUid);
+                string ThumbnailFilePath = string.Format("{0}\\{1}", ThumbnailStoragePath, ThumbnailFileName);
+
+                System.Drawing.Image sourceImage = null;
+                if (iio.IsEncapsulatedPDF)
+                {
+                    DicomObject.CreateEncapsulatedPDF(DicomFilePath);
+
+                    PDFDocument pdfDoc = new PDFDocument();
+                    pdfDoc.SerialNumber = "YOUR-PDFVIEW4NET-SERIAL-NUMBER";
+                    pdfDoc.Load(iio.FileName);
+                    sourceImage = pdfDoc.Pages[0].ConvertToImage(150);
+                    ImageUtility.ResizeImage(sourceImage, 200).Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    pdfDoc.Close();
+
+                }
+                else
+                {
+                    DicomObject.CreateImage(DicomFilePath);
+                    sourceImage = System.Drawing.Image.FromFile(iio.FileName);
+                    ImageUtility.ResizeImage(sourceImage, 200).Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
+
+                Images studyImage = new Images(XpoDefault.Session)
+                {
+                    created = DateTime.Now,
+                    patientUID = CurrentPatient,
+                    SeriesInstanceUID = DicomObject.SeriesInstanceUid,
+                    StoragePath = DicomStoragePath,
+                    DicomImage = DicomFileName,
+                    StudyDate = DicomObject.StudyDate,
+                    ManufacturerModelName = DicomObject.ManufacturerModelName,
+                    Modality = DicomObject.Modality,
+                    ThumbnailImage = ThumbnailFileName,
+                    Laterality = DicomObject.Laterality
+                };
+
+                CurrentPatient.ImageCollection.Add(studyImage);
+                studyImage.Save();
+
+            }
+            catch (Exception)
+            {
+                success = false;
+            }
+
+            return success;
+        }
+
+        internal static void ImportDicom(string DicomFile)
+        {
+            DicomFileSummaryInformation summaryInformation;
+            try
+            {
+                summaryInformation  = DicomFileSummaryInformation.Open(DicomFile);
+
+                SystemDicomStoragePaths paths = new SystemDicomStoragePaths(summaryInformation.StudyDate, summaryInformation.SeriesInstanceUid);
+
+                Patients objPatient = PatientDataUtility.Lookup(summaryInformation.PatientName, summaryInformation.PatientID, summaryInformation.PatientBirthDate);
+                try
+               {
+                    File.Copy(DicomFile, paths.DicomFilePath, true);
+
+                    System.Drawing.Image image = summaryInformation.OpenFirstImageFrame();
+
+                    ImageUtility.ResizeImage(image, 200).Save(paths.ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+
+                    Images studyImage = new Images(objPatient.Session)
+                    {
+                        created = DateTime.Now,
+                        patientUID = objPatient,
+                        SeriesInstanceUID = summaryInformation.SeriesInstanceUid,
+                        StoragePath = paths.DicomStoragePath,
+                        DicomImage = paths.DicomFileName,
+                        StudyDate = summaryInformation.StudyDate,
+                        ManufacturerModelName = summaryInformation.ManufacturerModelName,
+                        Modality = summaryInformation.Modality,
+                        ThumbnailImage = paths.ThumbnailFileName,
+                        Laterality = summaryInformation.Laterality,
+                        SOPInstanceUID = summaryInformation.SopInstanceUid,
+                        ReferencedSOPInstanceUID = summaryInformation.ReferencedSopInstanceUid,
+                        SOPClassUID = summaryInformation.SOPClassUID
+                        
+
+                    };
+                    objPatient.ImageCollection.Add(studyImage);
+                    studyImage.Save();
+                }
+                catch (Exception) { }
+
+                objPatient.Save();
+            }
+            catch (Exception ex)
+            {
+                System.Console.Write(ex.Message);
+            }
+        }
+
+        private static bool IsPlainFileName(string name)
+        {
+            return name == null || name.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) < 0;
+        }
+
+
+
+      
+    }
+
+    public class SystemDicomStoragePaths
+    {
+        public SystemDicomStoragePaths(DateTime StudyDate, string SeriesInstanceUid)
+        {
+            this.StudyDate = StudyDate;
+            this.SeriesInstanceUid = SeriesInstanceUid;
+            this.ImagestoragePath = SettingsUtility.DicomStoragePath;
+        }
+
+        public DateTime StudyDate { get; set; }
+        public string SeriesInstanceUid { get; set; }
+        string ImagestoragePath { get; set; }
+
+        public string DicomStoragePath
+        {
+            get
+            {
+                return IOUtilty.CheckStorageDirectory(ImagestoragePath, StudyDate);
+            }
+        }
+
+        public string DicomFileName
+        {
+            get
+            {
+                return string.Format("{0}.dcm", CheckedSeriesInstanceUid());
+            }
+        }
+
+        private string CheckedSeriesInstanceUid()
+        {
+            if (SeriesInstanceUid != null && SeriesInstanceUid.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0)
+                throw new InvalidDataException("Series Instance UID is not a valid file name.");
+            return SeriesInstanceUid;
+        }
+
+        public string DicomFilePath
+        {
+            get
+            {
+                return string.Format("{0}\\{1}", DicomStoragePath, DicomFileName);
+            }
+        }
+
+        public string ThumbnailFileName
+        {
+            get
+            {
+                return string.Format("{0}.jpg", CheckedSeriesInstanceUid());
+            }
+        }
+        public string ThumbnailFilePath
+        {
+            get
+            {
+                return string.Format("{0}\\{1}", DicomStoragePath, ThumbnailFileName);
+            }
+        }
+    }
+}

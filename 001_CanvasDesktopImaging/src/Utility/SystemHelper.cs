@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using Canvas_Desktop_Imaging.Properties;
+using Alvevia.Canvas.Desktop.Dicom;
+using Alvevia.Canvas.Desktop.Dicom.SCU;
+using Dicom.Network;
+using System.IO;
+using DevExpress.Xpo;
+using Canvas_Desktop_Imaging.Data;
+using DevExpress.Data.Filtering;
+using Alvevia.Canvas.Desktop.Dicom.Printing;
+using Alvevia.YouTube;
+
+namespace Canvas_Desktop_Imaging.Utility
+{
+  class SystemHelper
+  {
+
+    public static string DatabaseFile
+    {
+      get
+      {
+        if (!System.IO.Directory.Exists(string.Format("{0}\\Data", System.Windows.Forms.Application.StartupPath)))
+          System.IO.Directory.CreateDirectory(string.Format("{0}\\Data", System.Windows.Forms.Application.StartupPath));
+
+        string dbFile = string.Format("{0}\\Data\\CanvasDesktopImaging.mdb", System.Windows.Forms.Application.StartupPath);
+
+        return dbFile;
+      }
+    }
+  }
+}
