@@ -5,8 +5,6 @@ using System.Drawing;
 using Alvevia.Canvas.Desktop.Dicom.Data;
 using Canvas_Desktop_Imaging.Properties;
 using System.IO;
-using Alvevia.Canvas.Desktop.Dicom.Managers;
-using Alvevia.Canvas.Desktop.Dicom.UI.Controls;
 
 namespace Canvas_Desktop_Imaging.Data
 {

@@ -76,7 +76,7 @@ namespace Canvas_Desktop_Imaging.Data
         public Patients PatientUid
         {
             get { return fPatientUID; }
-            set { SetPropertyValue("PatientUID", ref fPatientUID, value); }
+            set { SetPropertyValue("PatientUid", ref fPatientUID, value); }
         }
 
         public DateTime AlveviaScheduledDate
