@@ -15,9 +15,8 @@ namespace Canvas_Desktop_Imaging.Utility.Helpers {
 			DateTime dt2 = dt1.AddDays(1);
 
 			var filter = GetDateCriteria(dt1,dt2);
-			// Filter applies on the client after loading, unlike Criteria, which goes to the
-			// database.
-			xpcModalityWorklist.Filter = filter;
+			// Criteria go to the database, so TopReturnedObjects does not cut the day's orders.
+			xpcModalityWorklist.Criteria = filter;
 			xpcModalityWorklist.LoadingEnabled = true;
 			xpcModalityWorklist.Reload();
 		}
