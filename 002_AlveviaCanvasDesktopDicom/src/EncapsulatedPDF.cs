@@ -1,10 +1,8 @@
 using System;
 using System.IO;
-using DevExpress.XtraEditors;
 
 using Dicom;
 using Dicom.Imaging;
-using Dicom.Network;
 
 namespace Alvevia.Canvas.Desktop.Dicom
 {
