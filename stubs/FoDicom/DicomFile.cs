@@ -54,7 +54,7 @@ namespace Dicom {
 		}
 
 		// Reads up to end, or to an item delimiter where the item's length is undefined.
-		static DicomDataset ReadDataset(BinaryReader reader, bool explicitVR, long end) {
+		internal static DicomDataset ReadDataset(BinaryReader reader, bool explicitVR, long end) {
 			var dataset = new DicomDataset();
 			while (reader.BaseStream.Position < end) {
 				var item = ReadItem(reader, explicitVR);
@@ -145,7 +145,7 @@ namespace Dicom {
 			writer.Flush();
 		}
 
-		static void WriteDataset(BinaryWriter writer, IEnumerable<DicomItem> items) {
+		internal static void WriteDataset(BinaryWriter writer, IEnumerable<DicomItem> items) {
 			foreach (var item in items)
 				WriteItem(writer, item);
 		}
