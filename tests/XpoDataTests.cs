@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Canvas_Desktop_Imaging.Data;
 using Canvas_Desktop_Imaging.Data.Layout;
 using Canvas_Desktop_Imaging.Utility.Helpers;
@@ -65,6 +66,23 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Equal(new[] { kept }, patient.ImageCollection);
 			var read = new Session().FindObject<Patients>(CriteriaOperator.Parse("FamilyName = ?", "Roe"));
 			Assert.Equal(kept.uid, read.ImageCollection.Single().uid);
+		}
+
+		// As the main window lists the focused patient's images: the patients, DataMember "ImageCollection".
+		[Fact]
+		public void ImagesFollowTheFocusedPatient() {
+			AddImage(new Patients(XpoDefault.Session) { FamilyName = "A" }, "1.4.1");
+			var second = new Patients(XpoDefault.Session) { FamilyName = "B" };
+			AddImage(second, "1.4.2");
+			AddImage(second, "1.4.3");
+			var patients = new XPCollection(new Container()) { ObjectType = typeof(Patients), Session = new Session() };
+			patients.Sorting.Add(new SortProperty("FamilyName", SortingDirection.Ascending));
+			var context = new BindingContext();
+			var images = (CurrencyManager)context[patients, "ImageCollection"];
+
+			context[patients].Position = 1;
+
+			Assert.Equal(new[] { "1.4.2", "1.4.3" }, images.List.Cast<Images>().Select(i => i.SeriesInstanceUID).OrderBy(s => s));
 		}
 
 		// The worklist grid's collection holds at most ten orders, as in the main window.
