@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 using DevExpress.Xpo;
 
 namespace DevExpress.Data.Filtering {
-	public enum BinaryOperatorType { Equal, NotEqual, Greater, Less, LessOrEqual, GreaterOrEqual, Like }
+	public enum BinaryOperatorType { Equal, Less, GreaterOrEqual, Like }
 
 	public enum GroupOperatorType { And, Or }
 
@@ -69,19 +69,10 @@ namespace DevExpress.Data.Filtering {
 				return l != null && r != null && Regex.IsMatch(l.ToString(),
 					"^" + Regex.Escape(r.ToString()).Replace("%", ".*").Replace("_", ".") + "$",
 					RegexOptions.IgnoreCase | RegexOptions.Singleline);
-			if (l == null || r == null) {
-				bool same = l == null && r == null;
-				return OperatorType == BinaryOperatorType.Equal ? same : OperatorType == BinaryOperatorType.NotEqual && !same;
-			}
+			if (l == null || r == null)
+				return OperatorType == BinaryOperatorType.Equal && l == r;
 			int c = Compare(l, r);
-			switch (OperatorType) {
-				case BinaryOperatorType.Equal: return c == 0;
-				case BinaryOperatorType.NotEqual: return c != 0;
-				case BinaryOperatorType.Greater: return c > 0;
-				case BinaryOperatorType.Less: return c < 0;
-				case BinaryOperatorType.LessOrEqual: return c <= 0;
-				default: return c >= 0;
-			}
+			return OperatorType == BinaryOperatorType.Equal ? c == 0 : OperatorType == BinaryOperatorType.Less ? c < 0 : c >= 0;
 		}
 
 		// A stored object stands for its key; a new one only for itself.
@@ -122,8 +113,8 @@ namespace DevExpress.Data.Filtering {
 		}
 	}
 
-	// Grammar: or-terms of and-terms of comparisons (=, <>, <, <=, >, >=, like) between
-	// property names, ? parameters, #date# (current culture), 'text', numbers, true/false/null.
+	// Grammar: or-terms of and-terms of comparisons (=, <, >=, like) between property names,
+	// ? parameters and #date# literals in the current culture.
 	class Parser {
 		readonly string fText;
 		readonly object[] fArgs;
@@ -156,88 +147,47 @@ namespace DevExpress.Data.Filtering {
 			return c;
 		}
 
-		static readonly string[] sOps = { "<>", "!=", "<=", ">=", "==", "=", "<", ">" };
-		static readonly BinaryOperatorType[] sTypes = {
-			BinaryOperatorType.NotEqual, BinaryOperatorType.NotEqual, BinaryOperatorType.LessOrEqual,
-			BinaryOperatorType.GreaterOrEqual, BinaryOperatorType.Equal, BinaryOperatorType.Equal,
-			BinaryOperatorType.Less, BinaryOperatorType.Greater };
-
 		CriteriaOperator Comparison() {
 			var left = Operand();
-			Skip();
-			for (int i = 0; i < sOps.Length; i++) {
-				if (string.CompareOrdinal(fText, fPos, sOps[i], 0, sOps[i].Length) == 0) {
-					fPos += sOps[i].Length;
-					return new BinaryOperator(left, Operand(), sTypes[i]);
-				}
-			}
-			return Word("like") ? new BinaryOperator(left, Operand(), BinaryOperatorType.Like) : left;
+			if (Word(">="))
+				return new BinaryOperator(left, Operand(), BinaryOperatorType.GreaterOrEqual);
+			if (Word("<"))
+				return new BinaryOperator(left, Operand(), BinaryOperatorType.Less);
+			if (Word("="))
+				return new BinaryOperator(left, Operand(), BinaryOperatorType.Equal);
+			if (Word("like"))
+				return new BinaryOperator(left, Operand(), BinaryOperatorType.Like);
+			throw Error();
 		}
 
 		CriteriaOperator Operand() {
 			Skip();
-			if (fPos >= fText.Length)
-				throw Error();
-			char ch = fText[fPos];
-			if (ch == '(') {
-				fPos++;
-				var c = Or();
-				Skip();
-				if (fPos >= fText.Length || fText[fPos] != ')')
-					throw Error();
-				fPos++;
-				return c;
-			}
-			if (ch == '?') {
+			if (fPos < fText.Length && fText[fPos] == '?') {
 				fPos++;
 				return new OperandValue(fArgs[fArg++]);
 			}
-			if (ch == '#' || ch == '[') {
-				int end = fText.IndexOf(ch == '#' ? '#' : ']', fPos + 1);
+			if (fPos < fText.Length && fText[fPos] == '#') {
+				int end = fText.IndexOf('#', fPos + 1);
 				if (end < 0)
 					throw Error();
-				string inner = fText.Substring(fPos + 1, end - fPos - 1);
+				var date = DateTime.Parse(fText.Substring(fPos + 1, end - fPos - 1), CultureInfo.CurrentCulture);
 				fPos = end + 1;
-				return ch == '#' ? new OperandValue(DateTime.Parse(inner, CultureInfo.CurrentCulture)) : (CriteriaOperator)new OperandProperty(inner);
-			}
-			if (ch == '\'') {
-				string s = "";
-				while (true) {
-					int end = fText.IndexOf('\'', fPos + 1);
-					if (end < 0)
-						throw Error();
-					s += fText.Substring(fPos + 1, end - fPos - 1);
-					fPos = end + 1;
-					if (fPos >= fText.Length || fText[fPos] != '\'')
-						return new OperandValue(s);
-					s += "'";
-				}
+				return new OperandValue(date);
 			}
 			int start = fPos;
-			if (char.IsDigit(ch) || ch == '-') {
+			while (fPos < fText.Length && (char.IsLetterOrDigit(fText[fPos]) || fText[fPos] == '_'))
 				fPos++;
-				while (fPos < fText.Length && (char.IsDigit(fText[fPos]) || fText[fPos] == '.'))
-					fPos++;
-				string n = fText.Substring(start, fPos - start);
-				return new OperandValue(n.Contains('.') ? (object)double.Parse(n, CultureInfo.InvariantCulture) : int.Parse(n, CultureInfo.InvariantCulture));
-			}
-			while (fPos < fText.Length && (char.IsLetterOrDigit(fText[fPos]) || fText[fPos] == '_' || fText[fPos] == '.'))
-				fPos++;
-			string name = fText.Substring(start, fPos - start);
-			switch (name.ToLowerInvariant()) {
-				case "": throw Error();
-				case "true": return new OperandValue(true);
-				case "false": return new OperandValue(false);
-				case "null": return new OperandValue(null);
-				default: return new OperandProperty(name);
-			}
+			if (fPos == start)
+				throw Error();
+			return new OperandProperty(fText.Substring(start, fPos - start));
 		}
 
+		// A word ends where no letter or digit follows; an operator sign is matched as it stands.
 		bool Word(string word) {
 			Skip();
 			int end = fPos + word.Length;
 			if (end > fText.Length || string.Compare(fText, fPos, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) != 0
-				|| end < fText.Length && char.IsLetterOrDigit(fText[end]))
+				|| char.IsLetter(word[0]) && end < fText.Length && char.IsLetterOrDigit(fText[end]))
 				return false;
 			fPos = end;
 			return true;

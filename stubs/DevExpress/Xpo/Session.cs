@@ -7,7 +7,7 @@ using System.Xml.Linq;
 using DevExpress.Data.Filtering;
 
 namespace DevExpress.Xpo {
-	public enum OptimisticLockingReadBehavior { Default, ReloadObject }
+	public enum OptimisticLockingReadBehavior { ReloadObject }
 
 	public class Session : IDisposable {
 		[ThreadStatic]
