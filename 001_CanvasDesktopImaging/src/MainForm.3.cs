@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 namespace Canvas_Desktop_Imaging {
 	public partial class MainForm : RibbonForm {
