@@ -92,7 +92,7 @@ namespace Canvas_Desktop_Imaging.Controls.Imaging
         {
             // Keeps the DICOM file's base name with a .jpg extension; images sharing a base name
             // write to the same file.
-            string OutputFile = string.Format("{0}\\{1}.jpg", OutputPath, Path.GetFileNameWithoutExtension(image.DicomImage));
+            string OutputFile = Path.Combine(OutputPath, Path.GetFileNameWithoutExtension(image.DicomImage) + ".jpg");
 
             using (System.Drawing.Image img = image.LoadImage())
             {

@@ -3,14 +3,8 @@ using DevExpress.XtraPrinting.Native;
 using DevExpress.Xpo;
 using Alvevia.Canvas.Desktop.Dicom;
 using Dicom.Network;
-using Alvevia.Canvas.Desktop.Dicom.SCU;
-using Alvevia.Canvas.Desktop.Dicom.Printing;
-using Alvevia.Canvas.Desktop.Dicom.Utilities;
-using DevExpress.Data.IO;
 using DevExpress.Data.Filtering;
 using Canvas_Desktop_Imaging.Data;
-using DevExpress.Xpo.Exceptions;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Canvas_Desktop_Imaging.Utility.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
@@ -20,8 +14,6 @@ using Canvas_Desktop_Imaging.Properties;
 using Canvas_Desktop_Imaging.Utility;
 using Cyotek.Windows.Forms;
 using AForge.Imaging.Filters;
-using Alvevia.Canvas.Desktop.Dicom.ImagePlugins;
-using Canvas_Desktop_Imaging.Controls.ModalityWorklist;
 
 namespace Canvas_Desktop_Imaging.Controls.Imaging
 {
