@@ -9,7 +9,6 @@ using Dicom.Network;
 using Canvas_Desktop_Imaging.Utility.Helpers;
 using Alvevia.Canvas.Desktop.Dicom;
 using Canvas_Desktop_Imaging.Data;
-using Canvas_Desktop_Imaging.Controls;
 using Canvas_Desktop_Imaging.Utility;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
