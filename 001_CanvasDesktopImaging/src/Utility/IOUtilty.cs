@@ -9,7 +9,7 @@ namespace Canvas_Desktop_Imaging.Utility
 
         public static string CheckStorageDirectory(string RootStorage, DateTime StudyDate)
         {
-            string newDicomPath = string.Format("{0}\\{1}\\{2}", RootStorage, StudyDate.Year, StudyDate.ToShortMonthName());
+            string newDicomPath = Path.Combine(RootStorage, StudyDate.Year.ToString(), StudyDate.ToShortMonthName());
             if (!Directory.Exists(newDicomPath))
                 Directory.CreateDirectory(newDicomPath);
             return newDicomPath;

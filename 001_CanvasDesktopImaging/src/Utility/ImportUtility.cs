@@ -269,7 +269,7 @@ namespace Canvas_Desktop_Imaging.Utility
         {
             get
             {
-                return string.Format("{0}\\{1}", DicomStoragePath, ThumbnailFileName);
+                return Path.Combine(DicomStoragePath, ThumbnailFileName);
             }
         }
     }
