@@ -219,5 +219,6 @@ namespace Dicom {
 
 		public override string VR => "OB";
 		public List<byte[]> Fragments { get; }
+		public override string ToString() => string.Format("({0} fragments)", Fragments.Count);
 	}
 }
