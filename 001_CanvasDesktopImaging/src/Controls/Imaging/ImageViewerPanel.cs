@@ -9,7 +9,6 @@ using Canvas_Desktop_Imaging.Utility.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
-using Alvevia.YouTube;
 using Canvas_Desktop_Imaging.Properties;
 using Canvas_Desktop_Imaging.Utility;
 using Cyotek.Windows.Forms;
