@@ -57,6 +57,7 @@ namespace DevExpress.XtraEditors {
 			fInner.KeyDown += (s, e) => { OnKeyDown(e); Properties.RaiseKeyDown(this, e); };
 			fInner.KeyUp += (s, e) => { OnKeyUp(e); Properties.RaiseKeyUp(this, e); };
 			fInner.Leave += (s, e) => DoValidate();
+			fInner.LostFocus += (s, e) => DoValidate();
 			fInner.Click += (s, e) => OnClick(e);
 			fInner.DoubleClick += (s, e) => OnDoubleClick(e);
 			Controls.Add(fInner);
@@ -74,7 +75,28 @@ namespace DevExpress.XtraEditors {
 		}
 		/// <summary>Puts the repository settings onto the inner control.</summary>
 		protected virtual void ApplyProperties() { }
-		protected override void OnCreateControl() { base.OnCreateControl(); ApplyProperties(); }
+		protected override void OnCreateControl() {
+			base.OnCreateControl();
+			ApplyProperties();
+			WatchBindings();
+		}
+
+		readonly System.Collections.Generic.HashSet<BindingManagerBase> fManagers = new System.Collections.Generic.HashSet<BindingManagerBase>();
+		/// <summary>Shows a change made to the bound row itself (Mono's CurrencyManager pushes none to bindings on ItemChanged).</summary>
+		void WatchBindings() {
+			foreach (Binding b in DataBindings) {
+				var manager = b.BindingManagerBase as CurrencyManager;
+				if (manager == null || !fManagers.Add(manager)) continue;
+				manager.ListChanged += (s, e) => {
+					if (fModified || e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != manager.Position) return;
+					foreach (Binding x in DataBindings) if (x.BindingManagerBase == manager) x.ReadValue();
+				};
+			}
+		}
+		protected override void OnBindingContextChanged(EventArgs e) {
+			base.OnBindingContextChanged(e);
+			WatchBindings();
+		}
 
 		public object StyleController { get; set; }
 		public object MenuManager { get; set; }
@@ -99,6 +121,7 @@ namespace DevExpress.XtraEditors {
 			fEditValue = value;
 			fModified = true;
 			EditValueChanged?.Invoke(this, EventArgs.Empty);
+			if (!fInner.ContainsFocus) DoValidate();
 		}
 
 		/// <summary>Posts a value the user changed to the bound data.</summary>
@@ -199,34 +222,38 @@ namespace DevExpress.XtraEditors {
 		}
 	}
 
-	/// <summary>Chooses a row of Properties.DataSource; EditValue is its ValueMember (or the row).</summary>
+	/// <summary>Chooses a row of Properties.DataSource by its DisplayMember; EditValue is its ValueMember (or the row).</summary>
 	public class LookUpEdit : ButtonEdit {
+		System.Collections.IList fRows = new object[0];
 		protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
 		protected override bool ShowsButtons => false;
 		protected override Control CreateInner() {
-			var combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, BindingContext = new BindingContext() };
-			combo.SelectionChangeCommitted += (s, e) => UserValue(Selected);
+			var combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+			combo.DropDown += (s, e) => Fill();
+			combo.SelectedIndexChanged += (s, e) => UserValue(combo.SelectedIndex < 0 ? null : Member(fRows[combo.SelectedIndex], Properties.ValueMember));
 			return combo;
 		}
 		public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
 		ComboBox Combo => (ComboBox)fInner;
-		object Selected => Combo.SelectedIndex < 0 ? null : string.IsNullOrEmpty(Properties.ValueMember) ? Combo.SelectedItem : Combo.SelectedValue;
-		protected override void ApplyProperties() {
-			Combo.Enabled = !Properties.ReadOnly;
-			if (Combo.DataSource == Properties.DataSource) return;
+		static object Member(object row, string member) => string.IsNullOrEmpty(member) ? row : TypeDescriptor.GetProperties(row).Find(member, true)?.GetValue(row);
+		/// <summary>Reads the rows again and shows their display texts.</summary>
+		void Fill() {
+			fRows = ListBindingHelper.GetList(Properties.DataSource) as System.Collections.IList ?? new object[0];
 			fUpdating = true;
 			try {
-				Combo.DataSource = null;
-				Combo.DisplayMember = Properties.DisplayMember ?? "";
-				Combo.ValueMember = Properties.ValueMember ?? "";
-				Combo.DataSource = Properties.DataSource;
+				Combo.Items.Clear();
+				foreach (var row in fRows) Combo.Items.Add(Convert.ToString(Member(row, Properties.DisplayMember)));
 				ShowValue(EditValue);
 			} finally { fUpdating = false; }
 		}
+		protected override void ApplyProperties() {
+			Combo.Enabled = !Properties.ReadOnly;
+			Fill();
+		}
 		protected override void ShowValue(object value) {
-			if (value == null || Combo.DataSource == null) Combo.SelectedIndex = -1;
-			else if (string.IsNullOrEmpty(Properties.ValueMember)) Combo.SelectedItem = value;
-			else Combo.SelectedValue = value;
+			int index = -1;
+			for (int i = 0; i < fRows.Count && index < 0; i++) if (Equals(Member(fRows[i], Properties.ValueMember), value)) index = i;
+			if (index < Combo.Items.Count) Combo.SelectedIndex = index;
 		}
 	}
 

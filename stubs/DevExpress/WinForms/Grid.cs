@@ -183,7 +183,7 @@ namespace DevExpress.XtraGrid.Views.Base {
 			for (int i = 0; i < RowCount; i++) fSelected.Add(i);
 			Display.Invalidate();
 		}
-		public virtual void RefreshData() { OnDataChanged(); }
+		public virtual void RefreshData() { UpdateDisplay(); }
 		internal bool IsSelected(int row) => OptionsSelection.MultiSelect ? fSelected.Contains(row) : row == FocusedRowHandle;
 
 		internal object GetRowCellValue(int row, GridColumn column) {
@@ -216,7 +216,6 @@ namespace DevExpress.XtraGrid.Views.Base {
 				if (FocusedRowHandle >= 0) fSelected.Add(FocusedRowHandle);
 			}
 			OnDataChanged();
-			if (FocusedRowHandle != fLastFocused) OnPositionChanged();
 		}
 		internal override void OnPositionChanged() {
 			int focused = FocusedRowHandle;
@@ -230,7 +229,12 @@ namespace DevExpress.XtraGrid.Views.Base {
 			fLastFocused = focused;
 			FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
 		}
+		/// <summary>Shows the rows again; the first rows bound focus row 0 and raise FocusedRowChanged.</summary>
 		internal override void OnDataChanged() {
+			UpdateDisplay();
+			if (FocusedRowHandle != fLastFocused) OnPositionChanged();
+		}
+		internal virtual void UpdateDisplay() {
 			(Display as CardPanel)?.UpdateExtent();
 			Display.Invalidate();
 		}
@@ -344,7 +348,7 @@ namespace DevExpress.XtraGrid.Views.Grid {
 			table.DoubleClick += (s, e) => RaiseDoubleClick();
 			return table;
 		}
-		internal override void OnDataChanged() {
+		internal override void UpdateDisplay() {
 			var table = Table;
 			table.MultiSelect = OptionsSelection.MultiSelect;
 			table.ReadOnly = !OptionsBehavior.Editable;

@@ -272,8 +272,8 @@ namespace DevExpress.XtraBars.Ribbon {
 				if (content == null) continue;
 				content.Dock = DockStyle.Fill;
 				content.Visible = tab == fSelectedTab;
-				if (content.Visible) content.BringToFront();
 			}
+			Controls.SetChildIndex(fMenu, Controls.Count - 1);
 		}
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
