@@ -185,7 +185,7 @@ namespace DevExpress.XtraLayout {
 			var shown = new HashSet<Control>();
 			int inset = Inset(Root);
 			var content = Extent(Root);
-			var design = new Size(Math.Max(Root.Size.Width, content.Width + 2 * inset), Math.Max(Root.Size.Height, content.Height + 2 * inset));
+			var design = Root.Items.Count == 0 ? Root.Size : new Size(content.Width + 2 * inset, content.Height + 2 * inset);
 			float sx = (float)ClientSize.Width / Math.Max(design.Width, 1), sy = (float)ClientSize.Height / Math.Max(design.Height, 1);
 			Rectangle Scale(float x, float y, float w, float h) => Rectangle.Round(new RectangleF(x * sx, y * sy, w * sx, h * sy));
 			Root.fBounds = ClientRectangle;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms split container, date navigator and wait form manager (not the real library): plain docking, a MonthCalendar and a modeless wait form.
+// Stand-in for DevExpress WinForms split container, date navigator and wait form manager (not the real library): plain docking, a drawn month and a modeless wait form.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -74,25 +74,61 @@ namespace DevExpress.XtraEditors {
 }
 
 namespace DevExpress.XtraScheduler {
-	/// <summary>A month calendar whose DateTime is the selected day; user changes raise EditDateModified and Click.</summary>
-	public class DateNavigator : MonthCalendar {
-		bool fSetting;
+	/// <summary>A drawn month of days: arrows change the month, a clicked day becomes DateTime and raises EditDateModified (then Click).</summary>
+	public class DateNavigator : Control {
+		DateTime fDate = DateTime.Today, fMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+
+		public DateNavigator() {
+			SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+			BackColor = SystemColors.Window;
+		}
 		public DateTime DateTime {
-			get => SelectionStart.Date;
+			get => fDate;
 			set {
-				fSetting = true;
-				try { SetDate(value); } finally { fSetting = false; }
+				fDate = value.Date;
+				fMonth = new DateTime(fDate.Year, fDate.Month, 1);
+				Invalidate();
 			}
 		}
 		public DateTime? HotDate { get; set; }
 		public event EventHandler EditDateModified;
-		protected override void OnDateChanged(DateRangeEventArgs e) {
-			base.OnDateChanged(e);
-			if (!fSetting) EditDateModified?.Invoke(this, EventArgs.Empty);
+
+		int Cell => Math.Max(Math.Min(ClientSize.Width / 7, 24), 1);
+		DateTime FirstShown => fMonth.AddDays(-(int)fMonth.DayOfWeek);
+		Rectangle DayBounds(int i) => new Rectangle(i % 7 * Cell, (i / 7 + 2) * Cell, Cell, Cell);
+
+		protected override void OnPaint(PaintEventArgs e) {
+			base.OnPaint(e);
+			var g = e.Graphics;
+			int w = Cell * 7;
+			TextRenderer.DrawText(g, "<", Font, new Rectangle(0, 0, Cell, Cell), ForeColor);
+			TextRenderer.DrawText(g, fMonth.ToString("MMMM yyyy"), Font, new Rectangle(Cell, 0, w - 2 * Cell, Cell), ForeColor);
+			TextRenderer.DrawText(g, ">", Font, new Rectangle(w - Cell, 0, Cell, Cell), ForeColor);
+			for (int d = 0; d < 7; d++)
+				TextRenderer.DrawText(g, ((DayOfWeek)d).ToString().Substring(0, 2), Font, new Rectangle(d * Cell, Cell, Cell, Cell), SystemColors.GrayText);
+			for (int i = 0; i < 42; i++) {
+				var day = FirstShown.AddDays(i);
+				var r = DayBounds(i);
+				if (day == fDate) g.FillRectangle(SystemBrushes.Highlight, r);
+				if (day == DateTime.Today) g.DrawRectangle(Pens.Red, r.X, r.Y, r.Width - 1, r.Height - 1);
+				var color = day == fDate ? SystemColors.HighlightText : day.Month == fMonth.Month ? ForeColor : SystemColors.GrayText;
+				TextRenderer.DrawText(g, day.Day.ToString(), Font, r, color);
+			}
 		}
-		protected override void OnDateSelected(DateRangeEventArgs e) {
-			base.OnDateSelected(e);
-			OnClick(EventArgs.Empty);
+
+		protected override void OnMouseDown(MouseEventArgs e) {
+			base.OnMouseDown(e);
+			if (e.Y < Cell) {
+				if (e.X < Cell) fMonth = fMonth.AddMonths(-1);
+				else if (e.X >= Cell * 6 && e.X < Cell * 7) fMonth = fMonth.AddMonths(1);
+				Invalidate();
+				return;
+			}
+			for (int i = 0; i < 42; i++) {
+				if (!DayBounds(i).Contains(e.Location)) continue;
+				DateTime = FirstShown.AddDays(i);
+				EditDateModified?.Invoke(this, EventArgs.Empty);
+			}
 		}
 	}
 }
