@@ -556,6 +556,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colName.Name = "colName";
 			this.colName.Visible = true;
 			this.colName.VisibleIndex = 0;
+			this.colName.Width = 84;
 			// 
 			// colModalitySpecification
 			// 
@@ -564,6 +565,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colModalitySpecification.Name = "colModalitySpecification";
 			this.colModalitySpecification.Visible = true;
 			this.colModalitySpecification.VisibleIndex = 1;
+			this.colModalitySpecification.Width = 84;
 			// 
 			// colApplicationEntityTitle
 			// 
@@ -572,6 +574,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colApplicationEntityTitle.Name = "colApplicationEntityTitle";
 			this.colApplicationEntityTitle.Visible = true;
 			this.colApplicationEntityTitle.VisibleIndex = 2;
+			this.colApplicationEntityTitle.Width = 84;
 			// 
 			// colManufacturerModelName
 			// 
@@ -580,6 +583,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colManufacturerModelName.Name = "colManufacturerModelName";
 			this.colManufacturerModelName.Visible = true;
 			this.colManufacturerModelName.VisibleIndex = 3;
+			this.colManufacturerModelName.Width = 84;
 			// 
 			// colCFindPort
 			// 
@@ -588,6 +592,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colCFindPort.Name = "colCFindPort";
 			this.colCFindPort.Visible = true;
 			this.colCFindPort.VisibleIndex = 4;
+			this.colCFindPort.Width = 84;
 			// 
 			// colCStorePort
 			// 
@@ -596,6 +601,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colCStorePort.Name = "colCStorePort";
 			this.colCStorePort.Visible = true;
 			this.colCStorePort.VisibleIndex = 5;
+			this.colCStorePort.Width = 84;
 			// 
 			// colActive
 			// 
@@ -604,6 +610,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colActive.Name = "colActive";
 			this.colActive.Visible = true;
 			this.colActive.VisibleIndex = 6;
+			this.colActive.Width = 84;
 			// 
 			// xtraTabPage4
 			// 
@@ -672,6 +679,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colInstrumentName.Name = "colInstrumentName";
 			this.colInstrumentName.Visible = true;
 			this.colInstrumentName.VisibleIndex = 0;
+			this.colInstrumentName.Width = 190;
 			// 
 			// colManufacturer
 			// 
@@ -680,6 +688,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colManufacturer.Name = "colManufacturer";
 			this.colManufacturer.Visible = true;
 			this.colManufacturer.VisibleIndex = 1;
+			this.colManufacturer.Width = 190;
 			// 
 			// colModality
 			// 
@@ -688,6 +697,7 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 			this.colModality.Name = "colModality";
 			this.colModality.Visible = true;
 			this.colModality.VisibleIndex = 2;
+			this.colModality.Width = 190;
 			// 
 			// xfSettings
 			// 
