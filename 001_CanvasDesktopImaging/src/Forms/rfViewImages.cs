@@ -20,7 +20,7 @@ namespace Canvas_Desktop_Imaging.Forms
         /// </summary>
         private Dictionary<DevExpress.XtraBars.Docking2010.Views.BaseDocument, xcImageViewer> imageDocumentManager;
 
-        public rfViewImages(List<Images> Images)
+        public rfViewImages(List<Data.Images> Images)
         {
             InitializeComponent();
 
@@ -49,7 +49,7 @@ namespace Canvas_Desktop_Imaging.Forms
 
         private void wevThumbnails_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            Images img = wevThumbnails.GetFocusedRow() as Images;
+            Data.Images img = wevThumbnails.GetFocusedRow() as Data.Images;
             if (img != null)
             {
                 if (!splashScreenManager1.IsSplashFormVisible)
