@@ -68,6 +68,8 @@ namespace Canvas_Desktop_Imaging.Forms.Settings {
 		}
 
 		private void SaveSettings() {
+			// Posts a grid cell still being edited.
+			this.Validate();
 			fStorageSettings.DicomStoragePath = DicomStoragePathButtonEdit.Text;
 			fImportSettings.DicomImportPath = DicomImportPathButtonEdit.Text;
 			fSystemSettings.LayoutDefintionPath = LayoutDefintionPathButtonEdit.Text;
