@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms bar items (not the real library): buttons, check items, editors and sub-menus shown as tool strip items.
+// Stand-in for the DevExpress WinForms bar items (not the real library): buttons, check items, editors and sub-menus shown as plain controls.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -22,10 +22,10 @@ namespace DevExpress.XtraBars {
 		public Keys Key { get; }
 	}
 
-	/// <summary>A command; every place it is shown gets its own tool strip item.</summary>
+	/// <summary>A command; every place it is shown gets its own control.</summary>
 	public class BarItem : Component {
 		string fCaption;
-		protected readonly List<ToolStripItem> fViews = new List<ToolStripItem>();
+		protected readonly List<Control> fViews = new List<Control>();
 		public string Caption { get => fCaption; set { fCaption = value; foreach (var v in fViews) v.Text = value; } }
 		public Image Glyph { get; set; }
 		public Image LargeGlyph { get; set; }
@@ -40,23 +40,19 @@ namespace DevExpress.XtraBars {
 		public void PerformClick() { OnClick(); }
 		protected virtual void OnClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
 
-		internal virtual IEnumerable<ToolStripItem> CreateViews(bool large) {
-			var b = new ToolStripButton(Caption) { Image = large ? LargeGlyph ?? Glyph : Glyph, ToolTipText = SuperTip?.Text ?? Caption };
-			Style(b, large);
+		/// <summary>A flat button: large ones show the image above the caption.</summary>
+		internal virtual IEnumerable<Control> CreateViews(bool large) {
+			var b = new Button { Text = Caption, Image = large ? LargeGlyph ?? Glyph : Glyph, AutoSize = true, FlatStyle = FlatStyle.Flat };
+			b.FlatAppearance.BorderSize = 0;
+			b.TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
+			if (RibbonStyle == RibbonItemStyles.SmallWithoutText && b.Image != null) b.Text = "";
 			b.Click += (s, e) => PerformClick();
 			yield return Track(b);
 		}
-		protected void Style(ToolStripItem b, bool large) {
-			if (b.Image == null) b.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			else if (large || RibbonStyle.HasFlag(RibbonItemStyles.Large)) {
-				b.TextImageRelation = TextImageRelation.ImageAboveText;
-				b.ImageScaling = ToolStripItemImageScaling.None;
-			} else if (RibbonStyle == RibbonItemStyles.SmallWithoutText) b.DisplayStyle = ToolStripItemDisplayStyle.Image;
-		}
-		protected ToolStripItem Track(ToolStripItem item) {
-			fViews.Add(item);
-			item.Disposed += (s, e) => fViews.Remove(item);
-			return item;
+		protected Control Track(Control view) {
+			fViews.Add(view);
+			view.Disposed += (s, e) => fViews.Remove(view);
+			return view;
 		}
 		/// <summary>Clicks the item when its shortcut is pressed.</summary>
 		internal bool ProcessShortcut(Keys keys) {
@@ -76,17 +72,18 @@ namespace DevExpress.XtraBars {
 			set {
 				if (fChecked == value) return;
 				fChecked = value;
-				foreach (var v in fViews) ((ToolStripButton)v).Checked = value;
+				foreach (var v in fViews) Show(v);
 				CheckedChanged?.Invoke(this, new ItemClickEventArgs(this));
 			}
 		}
+		void Show(Control view) { ((Button)view).FlatAppearance.BorderSize = fChecked ? 1 : 0; }
 		protected override void OnClick() {
 			Checked = !Checked;
 			base.OnClick();
 		}
-		internal override IEnumerable<ToolStripItem> CreateViews(bool large) {
-			foreach (ToolStripButton b in base.CreateViews(large)) {
-				b.Checked = fChecked;
+		internal override IEnumerable<Control> CreateViews(bool large) {
+			foreach (var b in base.CreateViews(large)) {
+				Show(b);
 				yield return b;
 			}
 		}
@@ -108,16 +105,19 @@ namespace DevExpress.XtraBars {
 				EditValueChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
-		internal override IEnumerable<ToolStripItem> CreateViews(bool large) {
-			if (!string.IsNullOrEmpty(Caption)) yield return Track(new ToolStripLabel(Caption));
-			if (Edit == null) yield break;
-			var editor = Edit.CreateEditor();
-			editor.Width = Width;
-			editor.EditValue = fEditValue;
-			editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
-			fEditors.Add(editor);
-			editor.Disposed += (s, e) => fEditors.Remove(editor);
-			yield return (new ToolStripControlHost(editor) { AutoSize = false, Size = new Size(Width, 22) });
+		internal override IEnumerable<Control> CreateViews(bool large) {
+			var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
+			if (!string.IsNullOrEmpty(Caption)) panel.Controls.Add(new Label { Text = Caption, AutoSize = true, Anchor = AnchorStyles.Left });
+			if (Edit != null) {
+				var editor = Edit.CreateEditor();
+				editor.Width = Width;
+				editor.EditValue = fEditValue;
+				editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
+				fEditors.Add(editor);
+				editor.Disposed += (s, e) => fEditors.Remove(editor);
+				panel.Controls.Add(editor);
+			}
+			yield return panel;
 		}
 	}
 
@@ -140,24 +140,33 @@ namespace DevExpress.XtraBars {
 		}
 	}
 
-	/// <summary>A drop-down menu of other items.</summary>
+	/// <summary>A button that drops down a menu of other items.</summary>
 	public class BarSubItem : BarItem {
 		public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-		internal override IEnumerable<ToolStripItem> CreateViews(bool large) {
-			var b = new ToolStripDropDownButton(Caption) { Image = large ? LargeGlyph ?? Glyph : Glyph };
-			Style(b, large);
-			foreach (var link in LinksPersistInfo)
-				foreach (var v in link.Item.CreateViews(false)) b.DropDownItems.Add(v);
-			yield return Track(b);
+		internal override IEnumerable<Control> CreateViews(bool large) {
+			foreach (Button b in base.CreateViews(large)) {
+				b.Text += " v";
+				var menu = new ContextMenuStrip();
+				foreach (var link in LinksPersistInfo) {
+					var item = link.Item;
+					menu.Items.Add(item.Caption, item.Glyph, (s, e) => item.PerformClick());
+				}
+				b.Disposed += (s, e) => menu.Dispose();
+				b.Click += (s, e) => menu.Show(b, new Point(0, b.Height));
+				yield return b;
+			}
 		}
+		protected override void OnClick() { }
 	}
 
 	/// <summary>Items shown side by side.</summary>
 	public class BarButtonGroup : BarItem {
 		public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-		internal override IEnumerable<ToolStripItem> CreateViews(bool large) {
+		internal override IEnumerable<Control> CreateViews(bool large) {
+			var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
 			foreach (var item in ItemLinks)
-				foreach (var v in item.CreateViews(false)) yield return v;
+				foreach (var v in item.CreateViews(false)) panel.Controls.Add(v);
+			yield return panel;
 		}
 	}
 

@@ -20,12 +20,15 @@ namespace DevExpress.XtraGrid {
 		public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
 	}
 
-	/// <summary>Binds DataSource/DataMember through the BindingContext and shows MainView.</summary>
+	/// <summary>
+	/// Binds DataSource through the BindingContext and shows MainView. With a DataMember the rows are
+	/// that list property of the DataSource's current row, followed as the current row changes.
+	/// </summary>
 	public class GridControl : Control, ISupportInitialize {
-		object fDataSource;
+		object fDataSource, fBoundList;
 		string fDataMember = "";
 		BaseView fMainView;
-		CurrencyManager fManager;
+		CurrencyManager fManager, fParent;
 
 		public object DataSource { get => fDataSource; set { fDataSource = value; Rebind(); } }
 		public string DataMember { get => fDataMember; set { fDataMember = value ?? ""; Rebind(); } }
@@ -45,6 +48,8 @@ namespace DevExpress.XtraGrid {
 			}
 		}
 		internal CurrencyManager Manager => fManager;
+		/// <summary>The list the rows come from: DataSource itself, or the current row's DataMember list.</summary>
+		internal object BoundList => fBoundList;
 
 		protected override void OnBindingContextChanged(EventArgs e) {
 			base.OnBindingContextChanged(e);
@@ -52,20 +57,39 @@ namespace DevExpress.XtraGrid {
 		}
 
 		void Rebind() {
-			CurrencyManager cm = null;
-			if (fDataSource != null && BindingContext != null) cm = (CurrencyManager)BindingContext[fDataSource, fDataMember];
+			object list = null;
+			if (fDataSource != null && BindingContext != null) {
+				if (fDataMember == "") list = fDataSource;
+				else {
+					var parent = (CurrencyManager)BindingContext[fDataSource];
+					if (parent != fParent) {
+						if (fParent != null) {
+							fParent.CurrentChanged -= ParentChanged;
+							fParent.ListChanged -= ParentChanged;
+						}
+						fParent = parent;
+						parent.CurrentChanged += ParentChanged;
+						parent.ListChanged += ParentChanged;
+					}
+					var member = parent.GetItemProperties().Find(fDataMember, true);
+					if (member != null && parent.Count > 0 && parent.Position >= 0) list = member.GetValue(parent.Current);
+				}
+			}
+			var cm = list == null ? null : (CurrencyManager)BindingContext[list];
 			if (cm == fManager) return;
 			if (fManager != null) {
 				fManager.ListChanged -= ListChanged;
 				fManager.PositionChanged -= PositionChanged;
 			}
 			fManager = cm;
+			fBoundList = list;
 			if (cm != null) {
 				cm.ListChanged += ListChanged;
 				cm.PositionChanged += PositionChanged;
 			}
-			fMainView?.OnDataChanged();
+			fMainView?.OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
 		}
+		void ParentChanged(object sender, EventArgs e) { Rebind(); }
 		void ListChanged(object sender, ListChangedEventArgs e) { fMainView?.OnListChanged(e); }
 		void PositionChanged(object sender, EventArgs e) { fMainView?.OnPositionChanged(); }
 		void ISupportInitialize.BeginInit() { }
@@ -355,10 +379,7 @@ namespace DevExpress.XtraGrid.Views.Grid {
 			if (table.Columns.Count == 0)
 				foreach (var column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
 					table.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, HeaderText = column.Header, Name = column.Name, Width = column.Width });
-			if (table.DataSource != GridControl?.DataSource || table.DataMember != GridControl?.DataMember) {
-				table.DataSource = GridControl?.DataSource;
-				table.DataMember = GridControl?.DataMember ?? "";
-			}
+			if (table.DataSource != GridControl?.BoundList) table.DataSource = GridControl?.BoundList;
 		}
 		internal override void OnListChanged(ListChangedEventArgs e) { OnPositionChanged(); }
 		public new int[] GetSelectedRows() {

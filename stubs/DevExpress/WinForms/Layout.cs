@@ -34,7 +34,7 @@ namespace DevExpress.XtraLayout {
 	}
 
 	/// <summary>An item of the layout tree: Location and Size are in its group's coordinates as designed.</summary>
-	public class BaseLayoutItem : Component {
+	public class BaseLayoutItem : Component, ISupportInitialize {
 		string fText;
 		bool fTextVisible = true;
 		Point fLocation;
@@ -63,6 +63,8 @@ namespace DevExpress.XtraLayout {
 		public Padding Spacing { get; set; }
 		public bool AllowHotTrack { get; set; }
 		public override string ToString() => string.IsNullOrEmpty(Text) ? Name : Text;
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
 	}
 
 	public class LayoutControlItem : BaseLayoutItem {
@@ -239,10 +241,7 @@ namespace DevExpress.XtraLayout {
 			foreach (Control c in Controls) {
 				if (shown.Contains(c)) {
 					if (fHidden.Remove(c)) c.Visible = true;
-				} else if (c.Visible) {
-					fHidden.Add(c);
-					c.Visible = false;
-				}
+				} else if (fHidden.Add(c)) c.Visible = false;
 			}
 		}
 		static Size Extent(LayoutControlGroup group) => group.Items.Count == 0 ? Size.Empty

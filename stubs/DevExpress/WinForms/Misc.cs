@@ -75,7 +75,7 @@ namespace DevExpress.XtraEditors {
 
 namespace DevExpress.XtraScheduler {
 	/// <summary>A drawn month of days: arrows change the month, a clicked day becomes DateTime and raises EditDateModified (then Click).</summary>
-	public class DateNavigator : Control {
+	public class DateNavigator : Control, ISupportInitialize {
 		DateTime fDate = DateTime.Today, fMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 
 		public DateNavigator() {
@@ -130,6 +130,8 @@ namespace DevExpress.XtraScheduler {
 				EditDateModified?.Invoke(this, EventArgs.Empty);
 			}
 		}
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
 	}
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms ribbon (not the real library): page headers and groups of tool strips, a backstage view and a gallery of buttons.
+// Stand-in for the DevExpress WinForms ribbon (not the real library): page headers over groups of item controls, a backstage view and a gallery of buttons.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -123,14 +123,35 @@ namespace DevExpress.XtraBars.Ribbon {
 			ResumeLayout();
 		}
 
+		/// <summary>A group: items flow down in columns (a large item fills one), caption below.</summary>
 		static Control GroupPanel(RibbonPageGroup group) {
-			var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, AutoSize = false };
+			const int height = BodyHeight - 28;
+			var columns = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown };
+			Control last = null;
 			foreach (var item in group.ItemLinks) {
-				if (group.ItemLinks.fBeginGroup.Contains(item)) strip.Items.Add(new ToolStripSeparator());
-				foreach (var view in item.CreateViews(item.RibbonStyle.HasFlag(RibbonItemStyles.Large))) strip.Items.Add(view);
+				if (last != null && group.ItemLinks.fBeginGroup.Contains(item)) columns.SetFlowBreak(last, true);
+				foreach (var view in item.CreateViews(item.RibbonStyle.HasFlag(RibbonItemStyles.Large))) {
+					view.Margin = new Padding(1);
+					if (item.RibbonStyle.HasFlag(RibbonItemStyles.Large)) {
+						view.AutoSize = false;
+						view.Size = new Size(Math.Max(view.PreferredSize.Width, 48), height - 2);
+					}
+					columns.Controls.Add(last = view);
+				}
 			}
-			var panel = new Panel { Height = BodyHeight - 6, Width = strip.PreferredSize.Width + 8, BorderStyle = BorderStyle.FixedSingle };
-			panel.Controls.Add(strip);
+			int width = 0, column = 0, used = 0;
+			foreach (Control c in columns.Controls) {
+				var size = c.AutoSize ? c.PreferredSize : c.Size;
+				if (used > 0 && used + size.Height + 2 > height) {
+					width += column;
+					column = used = 0;
+				}
+				column = Math.Max(column, size.Width + 2);
+				used += size.Height + 2;
+				if (columns.GetFlowBreak(c)) used = height;
+			}
+			var panel = new Panel { Height = BodyHeight - 6, Width = width + column + 8, BorderStyle = BorderStyle.FixedSingle };
+			panel.Controls.Add(columns);
 			panel.Controls.Add(new Label { Text = group.Text, Dock = DockStyle.Bottom, Height = 16, TextAlign = ContentAlignment.MiddleCenter });
 			return panel;
 		}
@@ -139,7 +160,7 @@ namespace DevExpress.XtraBars.Ribbon {
 	}
 
 	public class RibbonStatusBar : Control {
-		readonly ToolStrip fStrip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+		readonly FlowLayoutPanel fStrip = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
 		public RibbonStatusBar() {
 			Dock = DockStyle.Bottom;
 			Height = 25;
@@ -150,7 +171,10 @@ namespace DevExpress.XtraBars.Ribbon {
 		protected override void OnCreateControl() {
 			base.OnCreateControl();
 			foreach (var item in ItemLinks)
-				foreach (var view in item.CreateViews(false)) fStrip.Items.Add(view);
+				foreach (var view in item.CreateViews(false)) {
+					view.Margin = new Padding(0);
+					fStrip.Controls.Add(view);
+				}
 		}
 	}
 
