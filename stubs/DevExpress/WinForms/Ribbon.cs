@@ -150,7 +150,7 @@ namespace DevExpress.XtraBars.Ribbon {
 				used += size.Height + 2;
 				if (columns.GetFlowBreak(c)) used = height;
 			}
-			var panel = new Panel { Height = BodyHeight - 6, Width = width + column + 8, BorderStyle = BorderStyle.FixedSingle };
+			var panel = new Panel { Height = BodyHeight - 6, Width = Math.Max(width + column, TextRenderer.MeasureText(group.Text ?? "", SystemFonts.DefaultFont).Width) + 8, BorderStyle = BorderStyle.FixedSingle };
 			panel.Controls.Add(columns);
 			panel.Controls.Add(new Label { Text = group.Text, Dock = DockStyle.Bottom, Height = 16, TextAlign = ContentAlignment.MiddleCenter });
 			return panel;
