@@ -87,6 +87,7 @@ namespace Canvas_Desktop_Imaging.Tests {
 				form.Show();
 				Field<BaseEdit>(form, "DicomStoragePathButtonEdit").EditValue = fFolder;
 				Press(form, "Cancel");
+				Assert.Equal(DialogResult.Cancel, form.DialogResult);
 			}
 			Assert.Null(ImageStorageSettings.Instance);
 			using (var session = new Session())
