@@ -66,6 +66,7 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Equal(new[] { "Response: Pending [0xFF00]", "Response: Success [0x0000]" }, output.Split('\n').Where(l => l.StartsWith("Response")));
 			Assert.Contains("PatientName: Doe^Jane", output);
 			Assert.Contains("RetrieveAETitle: Alvevia", output);
+			Assert.Contains("QueryRetrieveLevel: WORKLIST", output);
 		}
 
 		[Fact]

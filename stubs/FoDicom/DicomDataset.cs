@@ -22,7 +22,7 @@ namespace Dicom {
 
 		// The value representation comes from the tag; DateTime, DicomUID, enums and numbers become its text or binary form.
 		public DicomDataset Add<T>(DicomTag tag, params T[] values) {
-			byte[] data = values as byte[] ?? DicomElement.Encode(tag.VR, Array.ConvertAll(values, v => (object)v));
+			byte[] data = typeof(T) == typeof(byte) ? (byte[])(object)values : DicomElement.Encode(tag.VR, Array.ConvertAll(values, v => (object)v));
 			return Add(DicomElement.Create(tag, tag.VR, data));
 		}
 
