@@ -21,18 +21,17 @@ namespace DevExpress.XtraEditors {
 	}
 
 	public class XtraUserControl : UserControl {
-		public new AppearanceObject Appearance { get; } = new AppearanceObject();
+		public AppearanceObject Appearance { get; } = new AppearanceObject();
 	}
 
 	public static class XtraMessageBox {
-		public static DialogResult Show(string text) => MessageBox.Show(text);
 		public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
 		public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
 	}
 
 	public class LabelControl : Label {
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public new LabelAutoSizeMode AutoSizeMode { get; set; }
+		public LabelAutoSizeMode AutoSizeMode { get; set; }
 		public LineLocation LineLocation { get; set; }
 		public bool LineVisible { get; set; }
 	}
@@ -323,7 +322,7 @@ namespace DevExpress.XtraEditors.Controls {
 			Image = image;
 			Tag = tag;
 		}
-		public ButtonPredefines Kind { get; set; }
+		internal ButtonPredefines Kind { get; }
 		public string Caption { get; set; }
 		public int Width { get; set; } = -1;
 		public bool Enabled { get; set; } = true;
@@ -373,7 +372,7 @@ namespace DevExpress.XtraEditors.Repository {
 		internal void RaiseKeyDown(object editor, KeyEventArgs e) { KeyDown?.Invoke(editor, e); }
 		internal void RaiseKeyUp(object editor, KeyEventArgs e) { KeyUp?.Invoke(editor, e); }
 		/// <summary>A new editor that uses this item as its Properties.</summary>
-		public BaseEdit CreateEditor() {
+		internal BaseEdit CreateEditor() {
 			var editor = NewEditor();
 			editor.SetProperties(this);
 			return editor;

@@ -64,12 +64,12 @@ namespace DevExpress.XtraGrid {
 					var parent = (CurrencyManager)BindingContext[fDataSource];
 					if (parent != fParent) {
 						if (fParent != null) {
-							fParent.CurrentChanged -= ParentChanged;
-							fParent.ListChanged -= ParentChanged;
+							fParent.CurrentChanged -= ParentRowChanged;
+							fParent.ListChanged -= ParentRowChanged;
 						}
 						fParent = parent;
-						parent.CurrentChanged += ParentChanged;
-						parent.ListChanged += ParentChanged;
+						parent.CurrentChanged += ParentRowChanged;
+						parent.ListChanged += ParentRowChanged;
 					}
 					var member = parent.GetItemProperties().Find(fDataMember, true);
 					if (member != null && parent.Count > 0 && parent.Position >= 0) list = member.GetValue(parent.Current);
@@ -89,7 +89,7 @@ namespace DevExpress.XtraGrid {
 			}
 			fMainView?.OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
 		}
-		void ParentChanged(object sender, EventArgs e) { Rebind(); }
+		void ParentRowChanged(object sender, EventArgs e) { Rebind(); }
 		void ListChanged(object sender, ListChangedEventArgs e) { fMainView?.OnListChanged(e); }
 		void PositionChanged(object sender, EventArgs e) { fMainView?.OnPositionChanged(); }
 		void ISupportInitialize.BeginInit() { }
@@ -136,14 +136,7 @@ namespace DevExpress.XtraGrid.Views.Base {
 	public enum ScrollVisibility { Never, Always, Auto }
 
 	public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-	public class FocusedRowChangedEventArgs : EventArgs {
-		public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) {
-			PrevFocusedRowHandle = prevFocusedRowHandle;
-			FocusedRowHandle = focusedRowHandle;
-		}
-		public int PrevFocusedRowHandle { get; }
-		public int FocusedRowHandle { get; }
-	}
+	public class FocusedRowChangedEventArgs : EventArgs { }
 
 	public class OptionsBehavior {
 		public bool Editable { get; set; } = true;
@@ -192,8 +185,8 @@ namespace DevExpress.XtraGrid.Views.Base {
 		public event EventHandler DoubleClick;
 
 		internal CurrencyManager Manager => GridControl?.Manager;
-		public int RowCount => Manager?.Count ?? 0;
-		public int FocusedRowHandle {
+		internal int RowCount => Manager?.Count ?? 0;
+		internal int FocusedRowHandle {
 			get => Manager != null && Manager.Count > 0 ? Manager.Position : -1;
 			set { if (Manager != null && value >= 0 && value < Manager.Count) Manager.Position = value; }
 		}
@@ -249,9 +242,8 @@ namespace DevExpress.XtraGrid.Views.Base {
 			}
 			Display.Invalidate();
 			if (focused == fLastFocused) return;
-			int prev = fLastFocused;
 			fLastFocused = focused;
-			FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+			FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
 		}
 		/// <summary>Shows the rows again; the first rows bound focus row 0 and raise FocusedRowChanged.</summary>
 		internal override void OnDataChanged() {
@@ -304,13 +296,13 @@ namespace DevExpress.XtraGrid.Views.Base {
 		}
 		Size Card => new Size(Math.Max(fView.CardSize.Width, 1), Math.Max(fView.CardSize.Height, 1));
 		int PerLine => Math.Max(1, ClientSize.Width / Card.Width);
-		Rectangle Bounds(int row) => new Rectangle((row % PerLine) * Card.Width + AutoScrollPosition.X, (row / PerLine) * Card.Height + AutoScrollPosition.Y, Card.Width, Card.Height);
+		Rectangle CardBounds(int row) => new Rectangle((row % PerLine) * Card.Width + AutoScrollPosition.X, (row / PerLine) * Card.Height + AutoScrollPosition.Y, Card.Width, Card.Height);
 		internal void UpdateExtent() { AutoScrollMinSize = new Size(0, (fView.RowCount + PerLine - 1) / PerLine * Card.Height); }
 		protected override void OnResize(EventArgs e) { base.OnResize(e); UpdateExtent(); Invalidate(); }
 		protected override void OnPaint(PaintEventArgs e) {
 			base.OnPaint(e);
 			for (int row = 0; row < fView.RowCount; row++) {
-				var r = Bounds(row);
+				var r = CardBounds(row);
 				if (!r.IntersectsWith(e.ClipRectangle)) continue;
 				if (fView.IsSelected(row)) e.Graphics.FillRectangle(SystemBrushes.GradientInactiveCaption, r);
 				fView.DrawCard(e.Graphics, r, row);
@@ -328,7 +320,7 @@ namespace DevExpress.XtraGrid.Views.Base {
 			int row = HitRow(e.Location);
 			if (row < 0) return;
 			fView.ClickRow(row, ModifierKeys);
-			var r = Bounds(row);
+			var r = CardBounds(row);
 			fView.ClickCard(row, new Point(e.X - r.X, e.Y - r.Y));
 		}
 		protected override void OnDoubleClick(EventArgs e) {

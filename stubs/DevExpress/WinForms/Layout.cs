@@ -43,7 +43,8 @@ namespace DevExpress.XtraLayout {
 		internal Padding? fPadding;
 		internal LayoutControlGroup fParent;
 		internal LayoutControl fOwner;
-		internal Rectangle fBounds, fTextBounds;
+		internal Rectangle ItemBounds { get; set; }
+		internal Rectangle TextBounds { get; set; }
 
 		internal LayoutControl Owner => fOwner ?? fParent?.Owner;
 		void Changed() { Owner?.Relayout(); }
@@ -190,20 +191,20 @@ namespace DevExpress.XtraLayout {
 			var design = Root.Items.Count == 0 ? Root.Size : new Size(content.Width + 2 * inset, content.Height + 2 * inset);
 			float sx = (float)ClientSize.Width / Math.Max(design.Width, 1), sy = (float)ClientSize.Height / Math.Max(design.Height, 1);
 			Rectangle Scale(float x, float y, float w, float h) => Rectangle.Round(new RectangleF(x * sx, y * sy, w * sx, h * sy));
-			Root.fBounds = ClientRectangle;
+			Root.ItemBounds = ClientRectangle;
 
 			void Place(BaseLayoutItem item, float x, float y) {
-				item.fBounds = Scale(x, y, item.Size.Width, item.Size.Height);
+				item.ItemBounds = Scale(x, y, item.Size.Width, item.Size.Height);
 				if (item is TabbedControlGroup tabs) {
 					var pages = tabs.TabPages.OfType<LayoutControlGroup>().ToList();
 					var page = tabs.SelectedTabPage;
 					float side = pages.Count == 0 ? 0 : Math.Max(0, (item.Size.Width - pages.Max(p => p.Size.Width)) / 2f);
 					float header = pages.Count == 0 ? 0 : Math.Max(0, item.Size.Height - pages.Max(p => p.Size.Height) - side);
 					tabs.fHeaders.Clear();
-					int left = item.fBounds.X;
+					int left = item.ItemBounds.X;
 					foreach (var p in pages) {
 						int w = TextRenderer.MeasureText(p.Text ?? "", Font).Width + 12;
-						tabs.fHeaders.Add(new Rectangle(left, item.fBounds.Y, w, Math.Max((int)(header * sy), 1)));
+						tabs.fHeaders.Add(new Rectangle(left, item.ItemBounds.Y, w, Math.Max((int)(header * sy), 1)));
 						left += w;
 					}
 					if (page != null) Place(page, x + side, y + header);
@@ -218,18 +219,18 @@ namespace DevExpress.XtraLayout {
 					foreach (var child in group.Items) Place(child, x + left + child.Location.X, y + top + child.Location.Y);
 				} else if (item is LayoutControlItem lci && lci.Control != null && !HiddenItems.Contains(lci)) {
 					var pad = lci.Padding;
-					var r = Rectangle.FromLTRB(item.fBounds.Left + pad.Left, item.fBounds.Top + pad.Top, item.fBounds.Right - pad.Right, item.fBounds.Bottom - pad.Bottom);
-					item.fTextBounds = Rectangle.Empty;
+					var r = Rectangle.FromLTRB(item.ItemBounds.Left + pad.Left, item.ItemBounds.Top + pad.Top, item.ItemBounds.Right - pad.Right, item.ItemBounds.Bottom - pad.Bottom);
+					item.TextBounds = Rectangle.Empty;
 					if (lci.TextVisible) {
 						var measured = TextRenderer.MeasureText(lci.Text ?? "", Font);
 						int tw = lci.TextSize.Width > 0 ? lci.TextSize.Width : measured.Width, th = lci.TextSize.Height > 0 ? lci.TextSize.Height : measured.Height;
 						bool vertical = lci.TextLocation == Locations.Top || lci.TextLocation == Locations.Bottom;
 						int gap = lci.TextToControlDistance >= 0 ? lci.TextToControlDistance : vertical ? 3 : 5;
 						switch (lci.TextLocation) {
-						case Locations.Top: item.fTextBounds = new Rectangle(r.X, r.Y, r.Width, th); r = Rectangle.FromLTRB(r.Left, r.Top + th + gap, r.Right, r.Bottom); break;
-						case Locations.Bottom: item.fTextBounds = new Rectangle(r.X, r.Bottom - th, r.Width, th); r.Height -= th + gap; break;
-						case Locations.Right: item.fTextBounds = new Rectangle(r.Right - tw, r.Y, tw, r.Height); r.Width -= tw + gap; break;
-						default: item.fTextBounds = new Rectangle(r.X, r.Y, tw, r.Height); r = Rectangle.FromLTRB(r.Left + tw + gap, r.Top, r.Right, r.Bottom); break;
+						case Locations.Top: item.TextBounds = new Rectangle(r.X, r.Y, r.Width, th); r = Rectangle.FromLTRB(r.Left, r.Top + th + gap, r.Right, r.Bottom); break;
+						case Locations.Bottom: item.TextBounds = new Rectangle(r.X, r.Bottom - th, r.Width, th); r.Height -= th + gap; break;
+						case Locations.Right: item.TextBounds = new Rectangle(r.Right - tw, r.Y, tw, r.Height); r.Width -= tw + gap; break;
+						default: item.TextBounds = new Rectangle(r.X, r.Y, tw, r.Height); r = Rectangle.FromLTRB(r.Left + tw + gap, r.Top, r.Right, r.Bottom); break;
 						}
 					}
 					lci.Control.Bounds = r;
@@ -259,13 +260,13 @@ namespace DevExpress.XtraLayout {
 						TextRenderer.DrawText(e.Graphics, pages[i].Text, Font, h, ForeColor);
 					}
 				} else if (item is LayoutControlGroup g && g != Root && g.GroupBordersVisible && !(g.fParent is TabbedControlGroup)) {
-					var b = g.fBounds;
+					var b = g.ItemBounds;
 					e.Graphics.DrawRectangle(SystemPens.ControlDark, b.X, b.Y, b.Width - 1, b.Height - 1);
 					if (g.TextVisible) TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(b.X + 4, b.Y + 2), ForeColor);
 				} else if (item is LayoutControlItem lci && lci.TextVisible && IsShown(lci)) {
-					TextRenderer.DrawText(e.Graphics, lci.Text, Font, lci.fTextBounds, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+					TextRenderer.DrawText(e.Graphics, lci.Text, Font, lci.TextBounds, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 				} else if (item is SimpleSeparator s && IsShown(s)) {
-					e.Graphics.DrawLine(SystemPens.ControlDark, s.fBounds.Left, s.fBounds.Top + s.fBounds.Height / 2, s.fBounds.Right, s.fBounds.Top + s.fBounds.Height / 2);
+					e.Graphics.DrawLine(SystemPens.ControlDark, s.ItemBounds.Left, s.ItemBounds.Top + s.ItemBounds.Height / 2, s.ItemBounds.Right, s.ItemBounds.Top + s.ItemBounds.Height / 2);
 				}
 			}
 		}
@@ -358,7 +359,6 @@ namespace DevExpress.XtraLayout {
 			ShowCustomization?.Invoke(this, EventArgs.Empty);
 			fCustomization.Show();
 		}
-		public void HideCustomizationForm() { fCustomization?.Close(); }
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
 	}

@@ -205,7 +205,6 @@ namespace DevExpress.XtraBars.Ribbon {
 	public class BackstageViewTabItem : BackstageViewItem {
 		bool fSelected;
 		public Control ContentControl { get; set; }
-		public event BackstageViewItemEventHandler SelectedChanged;
 		public bool Selected {
 			get => fSelected;
 			set {
@@ -214,11 +213,7 @@ namespace DevExpress.XtraBars.Ribbon {
 				else if (fSelected) Owner.SelectedTab = null;
 			}
 		}
-		internal void SetSelected(bool value) {
-			if (fSelected == value) return;
-			fSelected = value;
-			SelectedChanged?.Invoke(Owner, new BackstageViewItemEventArgs(this));
-		}
+		internal void SetSelected(bool value) { fSelected = value; }
 		internal override void OnClick() { Owner.SelectedTab = this; }
 	}
 

@@ -19,7 +19,7 @@ namespace DevExpress.XtraTab.Buttons {
 			: base(kind, caption, width, enabled, visible, false, imageLocation, image, null, appearance, toolTip, tag, superTip, enableImageTransparency) {
 			ToolTip = toolTip;
 		}
-		public string ToolTip { get; set; }
+		internal string ToolTip { get; }
 	}
 
 	public class CustomHeaderButtonCollection : Collection<CustomHeaderButton> {
@@ -150,7 +150,7 @@ namespace DevExpress.XtraBars.Docking2010.Views {
 		TabControl fTabs;
 		public event DocumentEventHandler DocumentActivated;
 		public event DocumentCancelEventHandler DocumentClosing;
-		internal Control Container { get; set; }
+		internal Control Host { get; set; }
 
 		public BaseDocument AddDocument(Control control) {
 			if (fTabs == null) {
@@ -161,8 +161,8 @@ namespace DevExpress.XtraBars.Docking2010.Views {
 				};
 				var close = new Button { Text = "Close", Dock = DockStyle.Top, Height = 24 };
 				close.Click += (s, e) => Close(fDocuments.FirstOrDefault(d => d.Page == fTabs.SelectedTab));
-				Container.Controls.Add(fTabs);
-				Container.Controls.Add(close);
+				Host.Controls.Add(fTabs);
+				Host.Controls.Add(close);
 			}
 			var document = new BaseDocument(control) { Page = new TabPage(string.IsNullOrEmpty(control.Text) ? "Document " + (fDocuments.Count + 1) : control.Text) };
 			control.Dock = DockStyle.Fill;
@@ -208,8 +208,8 @@ namespace DevExpress.XtraBars.Docking2010 {
 		Views.BaseView fView;
 		public DocumentManager() { }
 		public DocumentManager(IContainer container) { container?.Add(this); }
-		public Control ContainerControl { get => fContainer; set { fContainer = value; if (fView != null) fView.Container = value; } }
-		public Views.BaseView View { get => fView; set { fView = value; value.Container = fContainer; } }
+		public Control ContainerControl { get => fContainer; set { fContainer = value; if (fView != null) fView.Host = value; } }
+		public Views.BaseView View { get => fView; set { fView = value; value.Host = fContainer; } }
 		public ViewCollection ViewCollection { get; } = new ViewCollection();
 		public object MenuManager { get; set; }
 		void ISupportInitialize.BeginInit() { }

@@ -62,8 +62,7 @@ namespace DevExpress.Utils {
 	public class ImageCollectionStreamer { }
 
 	public class ImageCollectionImages : List<Image> {
-		readonly Dictionary<int, string> fKeys = new Dictionary<int, string>();
-		public void SetKeyName(int index, string name) { fKeys[index] = name; }
+		public void SetKeyName(int index, string name) { }
 	}
 
 	public class ImageCollection : Component, ISupportInitialize {
@@ -92,7 +91,6 @@ namespace DevExpress.UserSkins {
 namespace DevExpress.LookAndFeel {
 	public class UserLookAndFeel {
 		public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-		public string SkinName { get; private set; }
-		public void SetSkinStyle(string skinName) { SkinName = skinName; }
+		public void SetSkinStyle(string skinName) { }
 	}
 }
