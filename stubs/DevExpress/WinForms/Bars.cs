@@ -45,7 +45,6 @@ namespace DevExpress.XtraBars {
 			var b = new Button { Text = Caption, Image = large ? LargeGlyph ?? Glyph : Glyph, AutoSize = true, FlatStyle = FlatStyle.Flat };
 			b.FlatAppearance.BorderSize = 0;
 			b.TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
-			if (RibbonStyle == RibbonItemStyles.SmallWithoutText && b.Image != null) b.Text = "";
 			b.Click += (s, e) => PerformClick();
 			yield return Track(b);
 		}

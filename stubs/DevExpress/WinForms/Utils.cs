@@ -57,9 +57,11 @@ namespace DevExpress.Utils {
 		public Keys Key { get; }
 	}
 
-	/// <summary>Images carried by a resource stream (none here: missing art stays blank).</summary>
-	[Serializable]
-	public class ImageCollectionStreamer { }
+	/// <summary>The image a resource stream carries, read when the resource is loaded.</summary>
+	public class ImageCollectionStreamer {
+		public ImageCollectionStreamer(System.IO.Stream stream) { Image = System.Drawing.Image.FromStream(stream); }
+		internal Image Image { get; }
+	}
 
 	public class ImageCollectionImages : List<Image> {
 		public void SetKeyName(int index, string name) { }
@@ -69,7 +71,15 @@ namespace DevExpress.Utils {
 		public ImageCollection() { }
 		public ImageCollection(IContainer container) { container?.Add(this); }
 		public Size ImageSize { get; set; } = new Size(16, 16);
-		public ImageCollectionStreamer ImageStream { get; set; }
+		ImageCollectionStreamer fImageStream;
+		public ImageCollectionStreamer ImageStream {
+			get => fImageStream;
+			set {
+				fImageStream = value;
+				Images.Clear();
+				if (value != null) Images.Add(value.Image);
+			}
+		}
 		public ImageCollectionImages Images { get; } = new ImageCollectionImages();
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
