@@ -57,20 +57,29 @@ namespace DevExpress.Utils {
 		public Keys Key { get; }
 	}
 
-	/// <summary>Images carried by a resource stream (none here: missing art stays blank).</summary>
-	[Serializable]
-	public class ImageCollectionStreamer { }
+	/// <summary>The image a resource stream carries, read when the resource is loaded.</summary>
+	public class ImageCollectionStreamer {
+		public ImageCollectionStreamer(System.IO.Stream stream) { Image = System.Drawing.Image.FromStream(stream); }
+		internal Image Image { get; }
+	}
 
 	public class ImageCollectionImages : List<Image> {
-		readonly Dictionary<int, string> fKeys = new Dictionary<int, string>();
-		public void SetKeyName(int index, string name) { fKeys[index] = name; }
+		public void SetKeyName(int index, string name) { }
 	}
 
 	public class ImageCollection : Component, ISupportInitialize {
 		public ImageCollection() { }
 		public ImageCollection(IContainer container) { container?.Add(this); }
 		public Size ImageSize { get; set; } = new Size(16, 16);
-		public ImageCollectionStreamer ImageStream { get; set; }
+		ImageCollectionStreamer fImageStream;
+		public ImageCollectionStreamer ImageStream {
+			get => fImageStream;
+			set {
+				fImageStream = value;
+				Images.Clear();
+				if (value != null) Images.Add(value.Image);
+			}
+		}
 		public ImageCollectionImages Images { get; } = new ImageCollectionImages();
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
@@ -92,7 +101,6 @@ namespace DevExpress.UserSkins {
 namespace DevExpress.LookAndFeel {
 	public class UserLookAndFeel {
 		public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-		public string SkinName { get; private set; }
-		public void SetSkinStyle(string skinName) { SkinName = skinName; }
+		public void SetSkinStyle(string skinName) { }
 	}
 }
