@@ -111,8 +111,9 @@ namespace Canvas_Desktop_Imaging.Data
             // not a readable image throws here, because nothing is caught.
             get
             {
-                // A null StoragePath or ThumbnailImage makes Path.Combine throw.
-                var path = Path.Combine(this.StoragePath, this.ThumbnailImage);
+                // A null StoragePath gives "/name", which is looked up relative to the current
+                // directory.
+                var path = String.Format("{0}{1}{2}", this.StoragePath, Path.DirectorySeparatorChar, this.ThumbnailImage);
 
                 if (File.Exists(path))
                     return (Image)System.Drawing.Image.FromFile(path).Clone();
