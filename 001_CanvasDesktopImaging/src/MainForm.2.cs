@@ -20,16 +20,12 @@ using Canvas_Desktop_Imaging.Forms;
 
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Canvas_Desktop_Imaging.Controls.Tables;
 using DevExpress.XtraReports.UI;
 using Canvas_Desktop_Imaging.Forms.Layout;
-using Canvas_Desktop_Imaging.Controls.Imaging.PatientImaging;
 using Canvas_Desktop_Imaging.Data.Reports;
 using DevExpress.XtraPrinting;
 
 using O2S.Components.PDFView4NET;
-using O2S.Components.PDFView4NET.Annotation;
-using Canvas_Desktop_Imaging.Controls.Tables.Rows;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using Canvas_Desktop_Imaging.Forms.ImageImporter;
@@ -512,8 +508,8 @@ namespace Canvas_Desktop_Imaging
 
         private DateTime SelectedDateTime
         {
-            get { return z; }
-            set { z = value; }
+            get { return _selectedDate; }
+            set { _selectedDate = value; }
         }
 
         private void dateNavigator1_Click(object sender, EventArgs e)
@@ -763,15 +759,6 @@ namespace Canvas_Desktop_Imaging
                         selectedEvent.Delete();
                 }
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Canvas_Desktop_Dicom.XPO;
 namespace Canvas_Desktop_Imaging
 {
     partial class MainForm

@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using Canvas_Desktop_Imaging.Properties;
 using Alvevia.Canvas.Desktop.Dicom;
-using Alvevia.Canvas.Desktop.Dicom.SCU;
 using Dicom.Network;
 using System.IO;
 using DevExpress.Xpo;
 using Canvas_Desktop_Imaging.Data;
 using DevExpress.Data.Filtering;
-using Alvevia.Canvas.Desktop.Dicom.Printing;
-using Alvevia.YouTube;
 
 namespace Canvas_Desktop_Imaging.Utility
 {
