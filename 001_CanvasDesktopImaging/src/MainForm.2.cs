@@ -649,13 +649,13 @@ namespace Canvas_Desktop_Imaging
                 switch (bbi.Name)
                 {
                     case "bbiExportDicoms":
-                        LayoutViewManager.Export(Controls.Imaging.ImageExportMode.Dicom);
+                        LayoutViewManager.Export(Canvas_Desktop_Imaging.Controls.Imaging.ImageExportMode.Dicom);
                     break;
                     case "bbiExportJpegs":
-                    LayoutViewManager.Export(Controls.Imaging.ImageExportMode.JPEG);
+                    LayoutViewManager.Export(Canvas_Desktop_Imaging.Controls.Imaging.ImageExportMode.JPEG);
                     break;
                     case "bbiExportReport":
-                    LayoutViewManager.Export(Controls.Imaging.ImageExportMode.Report);
+                    LayoutViewManager.Export(Canvas_Desktop_Imaging.Controls.Imaging.ImageExportMode.Report);
                     break;
                 }
             }
