@@ -311,6 +311,10 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageGroup1.ShowCaptionButton = false;
             this.ribbonPageGroup1.Text = "Patient";
             this.ribbonPageGroup14.ItemLinks.Add(bbiImportImages);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiOpenImage, true);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiOpenDicom);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiFilter);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiFastForwardFourierTransform);
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             this.ribbonPageGroup14.ShowCaptionButton = false;
             this.ribbonPageGroup14.Text = "Images";
@@ -336,6 +340,9 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageImaging.Text = "Imaging";
             this.ribbonPageGroup5.ItemLinks.Add(bbiImportImages);
             this.ribbonPageGroup5.ItemLinks.Add(bbiRemoveImages);
+            this.ribbonPageGroup5.ItemLinks.Add(bbiImportImage);
+            this.ribbonPageGroup5.ItemLinks.Add(bbiImportDicoms);
+            this.ribbonPageGroup5.ItemLinks.Add(bbiViewSelectedImages);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.ShowCaptionButton = false;
             this.ribbonPageGroup5.Text = "Images";
@@ -411,6 +418,7 @@ namespace Canvas_Desktop_Imaging
             this.ribbonStatusBar1.ItemLinks.Add(bbiSortImagesAscending, true);
             this.ribbonStatusBar1.ItemLinks.Add(bbiSortImagesDescending);
             this.ribbonStatusBar1.ItemLinks.Add(barButtonGroup1, true);
+            this.ribbonStatusBar1.ItemLinks.Add(barButtonGroup2);
             this.ribbonStatusBar1.ItemLinks.Add(bbiSelectAllImages, true);
             this.ribbonStatusBar1.ItemLinks.Add(bbiRemoveImages);
             this.ribbonStatusBar1.Location = new System.Drawing.Point(0, 553);
