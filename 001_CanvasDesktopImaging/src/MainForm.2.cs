@@ -318,7 +318,7 @@ namespace Canvas_Desktop_Imaging
             switch (bci.Name)
             {
                 case "bciViewContent":
-                    wevImages.OptionsView.Style = DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewStyle.Small;
+                    wevImages.OptionsView.Style = DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewStyle.Content;
                     break;
                 case "bciViewExtraLarge":
                     wevImages.OptionsView.Style = DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewStyle.ExtraLarge;
@@ -405,12 +405,11 @@ namespace Canvas_Desktop_Imaging
         #region Sort Patient
         private void SortPatient(DevExpress.Xpo.DB.SortingDirection sortingDirection)
         {
-            // Only the first patient in xpcPatients is sorted, and only when that collection is
-            // not empty.
+            // Only the focused patient's images, the ones the browser shows, are sorted.
             if (xpcPatients.Count > 0)
             {
                 Patients patient;
-                patient = xpcPatients[0] as Patients;
+                patient = lvPatients.GetFocusedRow() as Patients;
                 if (patient != null)
                 {
                     // Clearing first makes repeated clicks replace the sort order instead of

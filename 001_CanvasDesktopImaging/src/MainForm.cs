@@ -212,6 +212,8 @@ namespace Canvas_Desktop_Imaging
                 // Image.FromFile keeps the file open for as long as this Image is alive, so the
                 // file cannot be moved or deleted while it is shown.
                 pictureEdit1.Image = System.Drawing.Image.FromFile(dialog.FileName);
+                pictureEdit1.Visible = true;
+                pictureEdit1.BringToFront();
             }
         }
 
@@ -397,6 +399,8 @@ namespace Canvas_Desktop_Imaging
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 pictureEdit1.Image = DicomUtility.OpenImage(dialog.FileName);
+                pictureEdit1.Visible = true;
+                pictureEdit1.BringToFront();
             }
         }
     }
