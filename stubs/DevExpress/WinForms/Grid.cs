@@ -373,7 +373,10 @@ namespace DevExpress.XtraGrid.Views.Grid {
 					table.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, HeaderText = column.Header, Name = column.Name, Width = column.Width });
 			if (table.DataSource != GridControl?.BoundList) table.DataSource = GridControl?.BoundList;
 		}
-		internal override void OnListChanged(ListChangedEventArgs e) { OnPositionChanged(); }
+		internal override void OnListChanged(ListChangedEventArgs e) {
+			UpdateDisplay();
+			OnPositionChanged();
+		}
 		public new int[] GetSelectedRows() {
 			var rows = Table.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
 			return rows.Length > 0 || FocusedRowHandle < 0 ? rows : new[] { FocusedRowHandle };
