@@ -452,7 +452,11 @@ namespace DevExpress.XtraGrid.Views.Layout {
 			if (OptionsView.ViewMode == LayoutViewMode.Column && OptionsMultiRecordMode.StretchCardToViewWidth && field.Right >= CardMinSize.Width)
 				r.Width = card.Right - r.X - 2;
 			var item = column.LayoutViewField;
-			if (item.TextVisible) {
+			if (item.TextVisible && item.TextLocation == Locations.Top) {
+				int text = (item.TextSize.Height > 0 ? item.TextSize.Height : 13) + 2;
+				r.Y += text;
+				r.Height -= text;
+			} else if (item.TextVisible) {
 				int text = (item.TextSize.Width > 0 ? item.TextSize.Width : 80) + 4;
 				r.X += text;
 				r.Width -= text;
@@ -463,8 +467,9 @@ namespace DevExpress.XtraGrid.Views.Layout {
 			var font = Display.Font;
 			foreach (var (column, field) in Fields()) {
 				var r = ValueBounds(column, field, card);
+				bool top = column.LayoutViewField.TextLocation == Locations.Top;
 				if (column.LayoutViewField.TextVisible)
-					TextRenderer.DrawText(g, column.Header + ":", font, new Rectangle(card.X + field.X + 2, r.Y, r.X - card.X - field.X - 2, r.Height), SystemColors.GrayText, TextFormatFlags.VerticalCenter);
+					TextRenderer.DrawText(g, column.Header + ":", font, Rectangle.FromLTRB(card.X + field.X + 2, top ? card.Y + field.Y + 1 : r.Y, top ? r.Right : r.X, top ? r.Y : r.Bottom), SystemColors.GrayText, TextFormatFlags.VerticalCenter);
 				DrawValue(g, font, GetRowCellValue(row, column), column.ColumnEdit, r);
 			}
 		}
