@@ -107,7 +107,7 @@ namespace Canvas_Desktop_Imaging.Utility
 
                 string ThumbnailStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, DicomObject.StudyDate);
                 string ThumbnailFileName = string.Format("{0}.jpg", DicomObject.SeriesInstanceUid);
-                string ThumbnailFilePath = string.Format("{0}\\{1}", ThumbnailStoragePath, ThumbnailFileName);
+                string ThumbnailFilePath = Path.Combine(ThumbnailStoragePath, ThumbnailFileName);
 
                 System.Drawing.Image sourceImage = null;
                 if (iio.IsEncapsulatedPDF)

@@ -286,6 +286,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.repositoryItemLookUpEdit1.DataSource = this.xpcInstruments;
             this.repositoryItemLookUpEdit1.DisplayMember = "InstrumentName";
             this.repositoryItemLookUpEdit1.Name = "repositoryItemLookUpEdit1";
+            this.repositoryItemLookUpEdit1.ValueMember = "InstrumentName";
             // 
             // xpcInstruments
             // 

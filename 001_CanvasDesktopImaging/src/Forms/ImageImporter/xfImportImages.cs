@@ -280,6 +280,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
                     dio.ManufacturerModelName = importImage.Instrument;
                     dio.Manufacturer = importImage.Manufacturer;
                     dio.StudyDate = importImage.StudyDate;
+                    dio.InitializeDicomInstances();
 
                     // PDFs become encapsulated PDF objects; every other file becomes an image
                     // object.
