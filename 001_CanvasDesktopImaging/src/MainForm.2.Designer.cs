@@ -161,6 +161,7 @@ namespace Canvas_Desktop_Imaging
             bbiClearLayout.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             bbiClearLayout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiClearLayout_ItemClick);
             bciToolbars.Caption = "Toolbars Visible";
+            bciToolbars.Checked = true;
             bciToolbars.Id = 46;
             bciToolbars.Name = "bciToolbars";
             bciToolbars.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.bciToolbars_CheckedChanged);
@@ -353,11 +354,13 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageGroup9.Text = "Tools";
             this.ribbonPageGroup6.ItemLinks.Add(bbiNewLayout);
             this.ribbonPageGroup6.ItemLinks.Add(bbiSelectLayout);
+            this.ribbonPageGroup6.ItemLinks.Add(bbiBrowseLayouts);
             this.ribbonPageGroup6.ItemLinks.Add(bbiAddLayoutCell, true);
             this.ribbonPageGroup6.ItemLinks.Add(bbiRemoveLayoutItem);
             this.ribbonPageGroup6.ItemLinks.Add(bbiSaveLayout);
             this.ribbonPageGroup6.ItemLinks.Add(bbiClearLayout, true);
             this.ribbonPageGroup6.ItemLinks.Add(bbiCustomizeLayout, true);
+            this.ribbonPageGroup6.ItemLinks.Add(bciToolbars);
             this.ribbonPageGroup6.Name = "ribbonPageGroup6";
             this.ribbonPageGroup6.ShowCaptionButton = false;
             this.ribbonPageGroup6.Text = "Layout";
