@@ -16,6 +16,8 @@ namespace Canvas_Desktop_Imaging.Utility
     {
       get
       {
+        if (!string.IsNullOrWhiteSpace(Settings.Default.DatabaseConnectionString))
+          return string.Format("{0}\\CanvasDesktopImaging.mdb", Settings.Default.DatabaseConnectionString);
         if (!System.IO.Directory.Exists(string.Format("{0}\\Data", System.Windows.Forms.Application.StartupPath)))
           System.IO.Directory.CreateDirectory(string.Format("{0}\\Data", System.Windows.Forms.Application.StartupPath));
 
