@@ -1,10 +1,11 @@
-// Stand-in for the DevExpress WinForms grid (not the real library): rows from a CurrencyManager shown as a DataGridView, as cards, or as explorer tiles.
+// Stand-in for the DevExpress WinForms grid (not the real library): rows from a CurrencyManager shown as a DataGridView, as cards, or as explorer tiles; exported to .xls through NPOI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -48,6 +49,25 @@ namespace DevExpress.XtraGrid {
 			}
 		}
 		internal CurrencyManager Manager => fManager;
+
+		/// <summary>Writes the main view's visible columns, a header row and then one row a record, to an Excel 97 workbook.</summary>
+		public void ExportToXls(string filePath) {
+			var view = (ColumnView)MainView;
+			var columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+			var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			var sheet = workbook.CreateSheet();
+			var header = sheet.CreateRow(0);
+			for (int c = 0; c < columns.Count; c++) header.CreateCell(c).SetCellValue(columns[c].Header);
+			for (int r = 0; r < view.RowCount; r++) {
+				var row = sheet.CreateRow(r + 1);
+				for (int c = 0; c < columns.Count; c++) {
+					object value = view.GetRowCellValue(r, columns[c]);
+					if (value is int || value is long || value is double || value is decimal || value is float) row.CreateCell(c).SetCellValue(Convert.ToDouble(value));
+					else row.CreateCell(c).SetCellValue(Convert.ToString(value));
+				}
+			}
+			using (var stream = File.Create(filePath)) workbook.Write(stream);
+		}
 		/// <summary>The list the rows come from: DataSource itself, or the current row's DataMember list.</summary>
 		internal object BoundList => fBoundList;
 
