@@ -11,13 +11,10 @@ using Canvas_Desktop_Imaging.Controls.Imaging;
 using Canvas_Desktop_Imaging.Data;
 using Canvas_Desktop_Imaging.Data.Settings;
 using Canvas_Desktop_Imaging.Forms;
-using Canvas_Desktop_Imaging.Forms.DicomImporter;
-using Canvas_Desktop_Imaging.Forms.Images;
 using Canvas_Desktop_Imaging.Utility;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.WinExplorer;
 using Xunit;
@@ -145,14 +142,9 @@ namespace Canvas_Desktop_Imaging.Tests {
 		}
 
 		[Fact]
-		public void BackstageImportOfAFolderWithoutDicomsAddsNothing() {
+		public void ImportOfAFolderWithoutDicomsAddsNothing() {
 			File.WriteAllText(F("in/notes.txt"), "no images here");
-			new ImageImportSettings(XpoDefault.Session) { DicomImportPath = F("in") }.Save();
-			fForm = new MainForm();
-			fForm.Show();
-			using (Answer(dialog => Press(dialog, "OK")))
-				typeof(MainForm).GetMethod("bsvbiImportDicoms_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fForm, new object[] { null, null });
-
+			ImportUtility.ImportDicoms(F("in"));
 			using (var session = new Session()) {
 				Assert.Empty(new XPCollection<Patients>(session, true));
 				Assert.Empty(new XPCollection<Images>(session, true));
