@@ -1,10 +1,11 @@
-// Stand-in for the DevExpress WinForms grid (not the real library): rows from a CurrencyManager shown as a DataGridView, as cards, or as explorer tiles.
+// Stand-in for the DevExpress WinForms grid (not the real library): rows from a CurrencyManager shown as a DataGridView, as cards, or as explorer tiles; exported to .xls through NPOI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -48,6 +49,25 @@ namespace DevExpress.XtraGrid {
 			}
 		}
 		internal CurrencyManager Manager => fManager;
+
+		/// <summary>Writes the main view's visible columns, a header row and then one row a record, to an Excel 97 workbook.</summary>
+		public void ExportToXls(string filePath) {
+			var view = (ColumnView)MainView;
+			var columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+			var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			var sheet = workbook.CreateSheet();
+			var header = sheet.CreateRow(0);
+			for (int c = 0; c < columns.Count; c++) header.CreateCell(c).SetCellValue(columns[c].Header);
+			for (int r = 0; r < view.RowCount; r++) {
+				var row = sheet.CreateRow(r + 1);
+				for (int c = 0; c < columns.Count; c++) {
+					object value = view.GetRowCellValue(r, columns[c]);
+					if (value is int || value is long || value is double || value is decimal || value is float) row.CreateCell(c).SetCellValue(Convert.ToDouble(value));
+					else row.CreateCell(c).SetCellValue(Convert.ToString(value));
+				}
+			}
+			using (var stream = File.Create(filePath)) workbook.Write(stream);
+		}
 		/// <summary>The list the rows come from: DataSource itself, or the current row's DataMember list.</summary>
 		internal object BoundList => fBoundList;
 
@@ -373,7 +393,10 @@ namespace DevExpress.XtraGrid.Views.Grid {
 					table.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, HeaderText = column.Header, Name = column.Name, Width = column.Width });
 			if (table.DataSource != GridControl?.BoundList) table.DataSource = GridControl?.BoundList;
 		}
-		internal override void OnListChanged(ListChangedEventArgs e) { UpdateDisplay(); OnPositionChanged(); }
+		internal override void OnListChanged(ListChangedEventArgs e) {
+			UpdateDisplay();
+			OnPositionChanged();
+		}
 		public new int[] GetSelectedRows() {
 			var rows = Table.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
 			return rows.Length > 0 || FocusedRowHandle < 0 ? rows : new[] { FocusedRowHandle };
@@ -449,7 +472,11 @@ namespace DevExpress.XtraGrid.Views.Layout {
 			if (OptionsView.ViewMode == LayoutViewMode.Column && OptionsMultiRecordMode.StretchCardToViewWidth && field.Right >= CardMinSize.Width)
 				r.Width = card.Right - r.X - 2;
 			var item = column.LayoutViewField;
-			if (item.TextVisible) {
+			if (item.TextVisible && item.TextLocation == Locations.Top) {
+				int text = (item.TextSize.Height > 0 ? item.TextSize.Height : 13) + 2;
+				r.Y += text;
+				r.Height -= text;
+			} else if (item.TextVisible) {
 				int text = (item.TextSize.Width > 0 ? item.TextSize.Width : 80) + 4;
 				r.X += text;
 				r.Width -= text;
@@ -460,8 +487,9 @@ namespace DevExpress.XtraGrid.Views.Layout {
 			var font = Display.Font;
 			foreach (var (column, field) in Fields()) {
 				var r = ValueBounds(column, field, card);
+				bool top = column.LayoutViewField.TextLocation == Locations.Top;
 				if (column.LayoutViewField.TextVisible)
-					TextRenderer.DrawText(g, column.Header + ":", font, new Rectangle(card.X + field.X + 2, r.Y, r.X - card.X - field.X - 2, r.Height), SystemColors.GrayText, TextFormatFlags.VerticalCenter);
+					TextRenderer.DrawText(g, column.Header + ":", font, Rectangle.FromLTRB(card.X + field.X + 2, top ? card.Y + field.Y + 1 : r.Y, top ? r.Right : r.X, top ? r.Y : r.Bottom), SystemColors.GrayText, TextFormatFlags.VerticalCenter);
 				DrawValue(g, font, GetRowCellValue(row, column), column.ColumnEdit, r);
 			}
 		}
