@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars.Ribbon {
 	public class RibbonControl : Control, ISupportInitialize {
 		const int BodyHeight = 96;
 		readonly ToolStrip fHeader = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-		readonly FlowLayoutPanel fBody = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+		readonly FlowLayoutPanel fBody = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
 		RibbonPage fSelectedPage;
 		bool fMinimized, fBodyShown = true, fCreated;
 
@@ -119,7 +119,7 @@ namespace DevExpress.XtraBars.Ribbon {
 			if (SelectedPage != null && fBodyShown)
 				foreach (var group in SelectedPage.Groups) fBody.Controls.Add(GroupPanel(group));
 			fBody.Visible = fBodyShown;
-			Height = (fHeader.Visible ? fHeader.PreferredSize.Height : 0) + (fBodyShown ? BodyHeight : 0);
+			Height = (fHeader.Visible ? fHeader.PreferredSize.Height : 0) + (fBodyShown ? BodyHeight + SystemInformation.HorizontalScrollBarHeight : 0);
 			ResumeLayout();
 		}
 
