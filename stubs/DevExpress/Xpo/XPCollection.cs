@@ -189,8 +189,13 @@ namespace DevExpress.Xpo {
 			Refresh();
 		}
 
+		// Mono's CurrencyManager keeps its position through a Reset: a shorter list is first
+		// announced by a deletion at its end, which brings the position back within it.
 		void Refresh() {
+			int before = fView?.Count ?? 0;
 			fView = null;
+			if (before > 0 && Count < before)
+				Raise(ListChangedType.ItemDeleted, Count);
 			Raise(ListChangedType.Reset, -1);
 		}
 
