@@ -192,7 +192,7 @@ namespace DevExpress.XtraEditors {
 		protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
 		protected override bool ShowsButtons => false;
 		protected override Control CreateInner() {
-			var picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
+			var picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Value = DateTime.Today, Checked = false };
 			picker.ValueChanged += (s, e) => UserValue(picker.Checked ? (object)picker.Value : null);
 			return picker;
 		}
