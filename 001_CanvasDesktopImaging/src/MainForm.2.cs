@@ -569,8 +569,8 @@ namespace Canvas_Desktop_Imaging
 
         private void bciPatientPanel_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            // Checked selects the Imaging mode and unchecked selects the Worklist mode.
-            ApplicationMode = bciPatientPanel.Checked ? PatientApplicationMode.Imaging : PatientApplicationMode.Worklist;
+            // Checked shows the patient panel (Lookup) and unchecked collapses it (Imaging), as each mode sets the check.
+            ApplicationMode = bciPatientPanel.Checked ? PatientApplicationMode.Lookup : PatientApplicationMode.Imaging;
         }
 
         private void bbiNewLayout_ItemClick(object sender, ItemClickEventArgs e)

@@ -289,7 +289,7 @@ namespace Canvas_Desktop_Imaging
                     "%" + QueryString + "%", "%" + QueryString + "%", QueryString + "%");
 
                 xpcPatients.LoadingEnabled = true;
-                xpcPatients.Filter = op;
+                xpcPatients.Criteria = op;
                 xpcPatients.Load();
             }
         }
@@ -320,7 +320,7 @@ namespace Canvas_Desktop_Imaging
             // at 00:00 the following day is not.
             CriteriaOperator op = CriteriaOperator.Parse(string.Format("StudyDate >= #{0}# and StudyDate < #{1}#", date, dateend));
 
-            var images = new XPCollection<Data.Images>(DevExpress.Xpo.XpoDefault.Session, op);
+            var images = new XPCollection<Data.Images>(xpcPatients.Session, op);
 
             List<Data.Patients> patients = new List<Data.Patients>();
 
