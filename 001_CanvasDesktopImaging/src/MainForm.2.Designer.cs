@@ -161,6 +161,7 @@ namespace Canvas_Desktop_Imaging
             bbiClearLayout.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             bbiClearLayout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiClearLayout_ItemClick);
             bciToolbars.Caption = "Toolbars Visible";
+            bciToolbars.Checked = true;
             bciToolbars.Id = 46;
             bciToolbars.Name = "bciToolbars";
             bciToolbars.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.bciToolbars_CheckedChanged);
@@ -311,6 +312,10 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageGroup1.ShowCaptionButton = false;
             this.ribbonPageGroup1.Text = "Patient";
             this.ribbonPageGroup14.ItemLinks.Add(bbiImportImages);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiOpenImage, true);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiOpenDicom);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiFilter);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiFastForwardFourierTransform);
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             this.ribbonPageGroup14.ShowCaptionButton = false;
             this.ribbonPageGroup14.Text = "Images";
@@ -336,6 +341,9 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageImaging.Text = "Imaging";
             this.ribbonPageGroup5.ItemLinks.Add(bbiImportImages);
             this.ribbonPageGroup5.ItemLinks.Add(bbiRemoveImages);
+            this.ribbonPageGroup5.ItemLinks.Add(bbiImportImage);
+            this.ribbonPageGroup5.ItemLinks.Add(bbiImportDicoms);
+            this.ribbonPageGroup5.ItemLinks.Add(bbiViewSelectedImages);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.ShowCaptionButton = false;
             this.ribbonPageGroup5.Text = "Images";
@@ -353,11 +361,13 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageGroup9.Text = "Tools";
             this.ribbonPageGroup6.ItemLinks.Add(bbiNewLayout);
             this.ribbonPageGroup6.ItemLinks.Add(bbiSelectLayout);
+            this.ribbonPageGroup6.ItemLinks.Add(bbiBrowseLayouts);
             this.ribbonPageGroup6.ItemLinks.Add(bbiAddLayoutCell, true);
             this.ribbonPageGroup6.ItemLinks.Add(bbiRemoveLayoutItem);
             this.ribbonPageGroup6.ItemLinks.Add(bbiSaveLayout);
             this.ribbonPageGroup6.ItemLinks.Add(bbiClearLayout, true);
             this.ribbonPageGroup6.ItemLinks.Add(bbiCustomizeLayout, true);
+            this.ribbonPageGroup6.ItemLinks.Add(bciToolbars);
             this.ribbonPageGroup6.Name = "ribbonPageGroup6";
             this.ribbonPageGroup6.ShowCaptionButton = false;
             this.ribbonPageGroup6.Text = "Layout";
@@ -411,6 +421,7 @@ namespace Canvas_Desktop_Imaging
             this.ribbonStatusBar1.ItemLinks.Add(bbiSortImagesAscending, true);
             this.ribbonStatusBar1.ItemLinks.Add(bbiSortImagesDescending);
             this.ribbonStatusBar1.ItemLinks.Add(barButtonGroup1, true);
+            this.ribbonStatusBar1.ItemLinks.Add(barButtonGroup2);
             this.ribbonStatusBar1.ItemLinks.Add(bbiSelectAllImages, true);
             this.ribbonStatusBar1.ItemLinks.Add(bbiRemoveImages);
             this.ribbonStatusBar1.Location = new System.Drawing.Point(0, 553);
