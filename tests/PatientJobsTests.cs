@@ -101,7 +101,8 @@ namespace Canvas_Desktop_Imaging.Tests {
 
 		// Answers the dialogs as they open: the patient dialog with fill, the photo's file dialog
 		// with the file, message boxes with the buttons in turn. The patient dialog has a timer of
-		// its own, as a timer does not tick again while its handler waits in a dialog.
+		// its own, as a timer does not tick again while its handler waits in a dialog. A dialog
+		// that cannot be answered is closed, so the test fails rather than waits.
 		static IDisposable Answer(Action<xfNewPatient> fill, string file = null, params string[] buttons) {
 			var timers = new System.ComponentModel.Container();
 			var answers = new Queue<string>(buttons);
@@ -110,15 +111,20 @@ namespace Canvas_Desktop_Imaging.Tests {
 				var timer = new Timer(timers) { Interval = 50, Enabled = true };
 				timer.Tick += (s, e) => {
 					var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => !answered.Contains(f) && (patientDialog ? f is xfNewPatient : f.GetType().Name == "DialogForm" || f.GetType().Name == "MessageBoxForm"));
-					if (form == null || !answered.Add(form))
+					if (form == null)
 						return;
-					if (form is xfNewPatient dialog)
-						fill(dialog);
-					else if (form.GetType().Name == "MessageBoxForm")
-						Press(form, answers.Dequeue());
-					else {
-						form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-						Press(form, "Open");
+					answered.Add(form);
+					try {
+						if (form is xfNewPatient dialog)
+							fill(dialog);
+						else if (form.GetType().Name == "MessageBoxForm")
+							Press(form, answers.Dequeue());
+						else {
+							form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+							Press(form, "Open");
+						}
+					} catch (Exception) {
+						form.DialogResult = DialogResult.Cancel;
 					}
 				};
 			}
