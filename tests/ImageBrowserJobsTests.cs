@@ -193,19 +193,27 @@ namespace Canvas_Desktop_Imaging.Tests {
 		public void RemoveAskedTwiceTakesTheSelectedRowsAndFilesOnlyOnYes() {
 			Dicom("a", "Doe^Jane", "P1", "19800102", "20240115");
 			Dicom("b", "Doe^Jane", "P1", "19800102", "20240320");
-			ImportUtility.ImportDicoms(F("in"));
-			ShowPatients("Doe", 0);
-			var files = Rows().Select(i => Path.Combine(i.StoragePath, i.DicomImage)).ToArray();
-			Click("bbiSelectAllImages");
+			// As a new install has it: no storage path set, so the files go under <year>/<Mon> beside where the program runs.
+			ImageStorageSettings.Instance.Delete();
+			string start = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = Directory.CreateDirectory(F("store")).FullName;
+			try {
+				ImportUtility.ImportDicoms(F("in"));
+				ShowPatients("Doe", 0);
+				var files = Rows().Select(i => Path.Combine(i.StoragePath, i.DicomImage)).ToArray();
+				Click("bbiSelectAllImages");
 
-			using (Answer(dialog => Press(dialog, "Yes"), dialog => Press(dialog, "No")))
-				Click("bbiRemoveImages");
-			Assert.All(files, f => Assert.True(File.Exists(f)));
+				using (Answer(dialog => Press(dialog, "Yes"), dialog => Press(dialog, "No")))
+					Click("bbiRemoveImages");
+				Assert.All(files, f => Assert.True(File.Exists(f)));
 
-			using (Answer(dialog => Press(dialog, "Yes"), dialog => Press(dialog, "Yes")))
-				Click("bbiRemoveImages");
-			Assert.All(files, f => Assert.False(File.Exists(f)));
-			Assert.Empty(Directory.GetFiles(F("store"), "*", SearchOption.AllDirectories));
+				using (Answer(dialog => Press(dialog, "Yes"), dialog => Press(dialog, "Yes")))
+					Click("bbiRemoveImages");
+				Assert.All(files, f => Assert.False(File.Exists(f)));
+				Assert.Empty(Directory.GetFiles(F("store"), "*", SearchOption.AllDirectories));
+			} finally {
+				Environment.CurrentDirectory = start;
+			}
 			using (var session = new Session())
 				Assert.Empty(new XPCollection<Images>(session, true));
 		}

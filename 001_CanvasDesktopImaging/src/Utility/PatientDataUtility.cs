@@ -14,7 +14,7 @@ namespace Canvas_Desktop_Imaging.Utility
         {
             foreach (Images img in images)
             {
-                string DicomImage = string.Format("{0}\\{1}", img.StoragePath, img.DicomImage);
+                string DicomImage = Path.Combine(img.StoragePath, img.DicomImage);
                 try
                 {
                     if (File.Exists(DicomImage))
@@ -22,7 +22,7 @@ namespace Canvas_Desktop_Imaging.Utility
                 }
                 catch (Exception) { }
 
-                string ThumbnailImage = string.Format("{0}\\{1}", img.StoragePath, img.ThumbnailImage);
+                string ThumbnailImage = Path.Combine(img.StoragePath, img.ThumbnailImage);
                 try
                 {
                     if (File.Exists(ThumbnailImage))
