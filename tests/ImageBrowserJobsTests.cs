@@ -282,8 +282,13 @@ namespace Canvas_Desktop_Imaging.Tests {
 		[Fact]
 		public void SingleImageToolsOpenFilterAndTransformThePicture() {
 			string dicom = Dicom("a", "Doe^Jane", "P1", "19800102", "20240115", 6, 4);
-			using (var bitmap = new Bitmap(5, 3))
+			// A low-contrast photo: one pixel at grey 100, the others at grey 110.
+			using (var bitmap = new Bitmap(5, 3)) {
+				using (var graphics = Graphics.FromImage(bitmap))
+					graphics.Clear(Color.FromArgb(110, 110, 110));
+				bitmap.SetPixel(0, 0, Color.FromArgb(100, 100, 100));
 				bitmap.Save(F("photo.png"), ImageFormat.Png);
+			}
 			fForm = new MainForm();
 			fForm.Show();
 			var picture = Field<PictureEdit>("pictureEdit1");
@@ -296,8 +301,13 @@ namespace Canvas_Desktop_Imaging.Tests {
 				Click("bbiOpenImage");
 			Assert.Equal(new Size(5, 3), picture.Image.Size);
 			Assert.True(picture.Visible);
+			// Filter shows the histogram-equalized picture, spread over the full range.
 			Click("bbiFilter");
+			Assert.Equal(Color.FromArgb(0, 0, 0).ToArgb(), ((Bitmap)picture.Image).GetPixel(0, 0).ToArgb());
+			Assert.Equal(Color.FromArgb(255, 255, 255).ToArgb(), ((Bitmap)picture.Image).GetPixel(4, 2).ToArgb());
+			// Fourier shows the transform of the picture stretched to 1024 x 1024.
 			Click("bbiFastForwardFourierTransform");
+			Assert.Equal(new Size(1024, 1024), picture.Image.Size);
 
 			using (Answer(OpenFile(dicom)))
 				Click("bbiOpenDicom");

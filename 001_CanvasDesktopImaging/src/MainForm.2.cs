@@ -74,6 +74,7 @@ namespace Canvas_Desktop_Imaging
 
             // get complex image as bitmap
             Bitmap fourierImage = complexImage.ToBitmap();
+            pictureEdit1.Image = fourierImage;
         }
         #endregion
 

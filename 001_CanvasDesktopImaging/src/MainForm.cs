@@ -379,6 +379,7 @@ namespace Canvas_Desktop_Imaging
                 AForge.Imaging.Filters.HistogramEqualization f1 = new AForge.Imaging.Filters.HistogramEqualization();
 
                 f1.ApplyInPlace(img);
+                pictureEdit1.Image = img.ToManagedImage();
 
                 
                 AForge.Imaging.Filters.ContrastStretch f4 = new AForge.Imaging.Filters.ContrastStretch();
