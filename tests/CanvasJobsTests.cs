@@ -133,6 +133,22 @@ namespace Canvas_Desktop_Imaging.Tests {
 		}
 
 		[Fact]
+		public void RemoveTakesTheSelectedCellOffSelectsTheFirstAndKeepsTheOnlyOne() {
+			Click("Add Cell");
+			Click("Add Cell");
+			var cells = Cells;
+			SelectCell(cells[1]);
+			Field<BarItem>("bbiRemoveLayoutItem").PerformClick();
+			Assert.Equal(new[] { cells[0], cells[2] }, Cells);
+			Assert.True(cells[1].IsDisposed);
+
+			// The first cell is now the selected one; the last cell left stays.
+			Field<BarItem>("bbiRemoveLayoutItem").PerformClick();
+			Field<BarItem>("bbiRemoveLayoutItem").PerformClick();
+			Assert.Equal(new[] { cells[2] }, Cells);
+		}
+
+		[Fact]
 		public void SavedLayoutIsListedAndRebuiltAndBrowseHandsItsFolderToTheShell() {
 			Click("Add Cell");
 			var saved = Cells.Select(c => c.Name).ToList();

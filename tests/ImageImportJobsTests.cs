@@ -176,6 +176,20 @@ namespace Canvas_Desktop_Imaging.Tests {
 		}
 
 		[Fact]
+		public void StudyDateSetsEverySelectedCardAndTheImportWritesIt() {
+			AddCards(WriteImage("a.png", ImageFormat.Png), WriteImage("b.png", ImageFormat.Png));
+			Focus(1);
+			Field<BarEditItem>("beiStudyDate").EditValue = new DateTime(2024, 5, 6);
+			Assert.Equal(new[] { DateTime.Today, new DateTime(2024, 5, 6) }, Cards.Select(c => c.StudyDate));
+
+			using (Answer("No"))
+				Click("bbiImportSelected");
+			var image = PatientImages().Single();
+			Assert.Equal(new DateTime(2024, 5, 6), image.StudyDate);
+			Assert.Contains("(0008,0020) DA [20240506]", Dump(Path.Combine(image.StoragePath, image.DicomImage)));
+		}
+
+		[Fact]
 		public void RemoveTakesTheSelectedCardsOnlyAfterYesAndClearTakesAll() {
 			AddCards(WriteImage("a.png", ImageFormat.Png), WriteImage("b.png", ImageFormat.Png), WritePdf("c.pdf"));
 			Focus(1);

@@ -115,6 +115,7 @@ namespace Canvas_Desktop_Imaging
             bbiRemoveLayoutItem.Id = 35;
             bbiRemoveLayoutItem.Name = "bbiRemoveLayoutItem";
             bbiRemoveLayoutItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            bbiRemoveLayoutItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiRemoveLayoutItem_ItemClick);
             bbiSaveLayout.Caption = "Save";
             bbiSaveLayout.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             bbiSaveLayout.Glyph = ((global::System.Drawing.Image)(resources.GetObject("bbiSaveLayout.Glyph")));

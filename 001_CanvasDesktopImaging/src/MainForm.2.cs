@@ -549,6 +549,11 @@ namespace Canvas_Desktop_Imaging
             LayoutViewManager.AddNew(false);
         }
 
+        private void bbiRemoveLayoutItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            LayoutViewManager.RemoveSelected();
+        }
+
         private void bbiSaveLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
             LayoutViewManager.Save();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using AForge.Imaging.Filters;
 using System.Drawing;
 using AForge.Imaging;
@@ -116,6 +117,18 @@ namespace Canvas_Desktop_Imaging.Utility {
 			if (HideText) lci.TextVisible = false;
 			return lci;
 
+		}
+
+		/// <summary>
+		/// Takes the selected cell, its layout item and its viewer, off the canvas; the first
+		/// remaining cell becomes the selected one. The only cell stays.
+		/// </summary>
+		internal void RemoveSelected() {
+			var lci = ImageViewerLayout.GetItemByControl(SelectedImageViewer);
+			if (lci == null || ImageViewerLayout.Items.OfType<LayoutControlItem>().Count(i => i.Control is xcImageViewer) < 2) return;
+			ImageViewerLayout.Remove(lci);
+			SelectedImageViewer.Dispose();
+			SelectedImageViewer = ImageViewerLayout.Items.OfType<LayoutControlItem>().Select(i => i.Control).OfType<xcImageViewer>().First();
 		}
 
 		internal void Save() {

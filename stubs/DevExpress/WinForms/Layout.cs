@@ -167,6 +167,18 @@ namespace DevExpress.XtraLayout {
 			return item;
 		}
 
+		public LayoutControlItem GetItemByControl(Control control) => Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
+
+		/// <summary>Takes the item out of its group; the items below it in its columns move up into its place.</summary>
+		public void Remove(BaseLayoutItem item) {
+			var group = item.fParent;
+			group.Items.Remove(item);
+			foreach (var other in group.Items)
+				if (other.Location.Y >= item.Location.Y + item.Size.Height && other.Location.X < item.Location.X + item.Size.Width && item.Location.X < other.Location.X + other.Size.Width)
+					other.Location = new Point(other.Location.X, other.Location.Y - item.Size.Height);
+			Relayout();
+		}
+
 		public void Clear() { Clear(true, false); }
 		public void Clear(bool redrawOwner, bool clearControls) {
 			Root.Items.Clear();

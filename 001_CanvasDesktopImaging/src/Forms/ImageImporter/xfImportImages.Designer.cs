@@ -243,6 +243,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.beiStudyDate.Id = 7;
             this.beiStudyDate.Name = "beiStudyDate";
             this.beiStudyDate.Width = 125;
+            this.beiStudyDate.EditValueChanged += new System.EventHandler(this.beiStudyDate_EditValueChanged);
             // 
             // repositoryItemDateEdit1
             // 

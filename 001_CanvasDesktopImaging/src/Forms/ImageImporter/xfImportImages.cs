@@ -480,6 +480,17 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
 
         }
 
+        private void beiStudyDate_EditValueChanged(object sender, EventArgs e)
+        {
+            // Every selected card gets the study date chosen in the ribbon editor.
+            foreach (int rowHandle in lvImportImages.GetSelectedRows())
+            {
+                ImageImportObject importImage = lvImportImages.GetRow(rowHandle) as ImageImportObject;
+
+                if (importImage != null) importImage.StudyDate = (DateTime)beiStudyDate.EditValue;
+            }
+        }
+
 
 
     }
