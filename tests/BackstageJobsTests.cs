@@ -89,6 +89,12 @@ namespace Canvas_Desktop_Imaging.Tests {
 		}
 
 		[Fact]
+		public void ModalityWorksheetShipsInDocsBesideTheProgram() {
+			string worksheet = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Docs", "ModalityWorksheet.pdf");
+			Assert.StartsWith("%PDF-", File.ReadAllText(worksheet));
+		}
+
+		[Fact]
 		public void OpenDatabaseNamesTheStoreInTheSettingsFolder() {
 			Settings.Default["DatabaseConnectionString"] = fDir;
 			try {
