@@ -124,11 +124,12 @@ namespace Canvas_Desktop_Imaging.Utility {
 		/// remaining cell becomes the selected one. The only cell stays.
 		/// </summary>
 		internal void RemoveSelected() {
-			var lci = ImageViewerLayout.GetItemByControl(SelectedImageViewer);
-			if (lci == null || ImageViewerLayout.Items.OfType<LayoutControlItem>().Count(i => i.Control is xcImageViewer) < 2) return;
+			var cells = ImageViewerLayout.Items.OfType<LayoutControlItem>().Where(i => i.Control is xcImageViewer).ToList();
+			var lci = cells.FirstOrDefault(i => i.Control == SelectedImageViewer);
+			if (lci == null || cells.Count < 2) return;
 			ImageViewerLayout.Remove(lci);
 			SelectedImageViewer.Dispose();
-			SelectedImageViewer = ImageViewerLayout.Items.OfType<LayoutControlItem>().Select(i => i.Control).OfType<xcImageViewer>().First();
+			SelectedImageViewer = (xcImageViewer)cells.First(i => i != lci).Control;
 		}
 
 		internal void Save() {

@@ -167,8 +167,6 @@ namespace DevExpress.XtraLayout {
 			return item;
 		}
 
-		public LayoutControlItem GetItemByControl(Control control) => Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
-
 		/// <summary>Takes the item out of its group; the items below it in its columns move up into its place.</summary>
 		public void Remove(BaseLayoutItem item) {
 			var group = item.fParent;
