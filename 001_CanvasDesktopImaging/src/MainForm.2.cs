@@ -55,10 +55,13 @@ namespace Canvas_Desktop_Imaging
             uImage = UnmanagedImage.FromManagedImage(pictureEdit1.Image as Bitmap);
             // Converts to 8bpp grayscale using the BT709 channel weights, the pixel format
             // ComplexImage.FromBitmap requires.
+            UnmanagedImage colourImage = uImage;
             uImage = Grayscale.CommonAlgorithms.BT709.Apply(uImage);
+            colourImage.Dispose();
 
             System.Drawing.Image grayImage;
             grayImage = uImage.ToManagedImage();
+            uImage.Dispose();
 
             // resize image
             ResizeBicubic filter = new ResizeBicubic(1024, 1024);
@@ -66,9 +69,11 @@ namespace Canvas_Desktop_Imaging
             // ratio is not kept: an 800x600 picture is stretched 1.28 times across and about 1.71
             // times down.
             Bitmap resizedImage = filter.Apply(grayImage as Bitmap);
+            grayImage.Dispose();
 
             // create complex image from image
             ComplexImage complexImage = ComplexImage.FromBitmap(resizedImage);
+            resizedImage.Dispose();
             // perform forward Fourier tranfsormation
             complexImage.ForwardFourierTransform();
 
@@ -98,6 +103,7 @@ namespace Canvas_Desktop_Imaging
                 newPatient.Save();
             else
                 newPatient.Delete();
+            xfNew.Dispose();
         }
         #endregion
 
@@ -116,6 +122,7 @@ namespace Canvas_Desktop_Imaging
                 xfEdit = new Forms.Patient.xfNewPatient(SelectedPatient);
                 if (xfEdit.ShowDialog() == DialogResult.OK)
                     SelectedPatient.Save();
+                xfEdit.Dispose();
             }
         }
         private void lvPatients_DoubleClick(object sender, EventArgs e)
@@ -151,6 +158,7 @@ namespace Canvas_Desktop_Imaging
                     newImage.Save();
                 else
                     newImage.Delete();
+                xfNew.Dispose();
 
 
 
@@ -192,8 +200,9 @@ namespace Canvas_Desktop_Imaging
 
                    
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Add Image");
                 }
 
                 if (splashScreenManager1.IsSplashFormVisible)
@@ -224,6 +233,7 @@ namespace Canvas_Desktop_Imaging
             Forms.Settings.xfSettings xfS;
             xfS = new Forms.Settings.xfSettings();
             xfS.ShowDialog();
+            xfS.Dispose();
         }
         #endregion
 
@@ -243,6 +253,7 @@ namespace Canvas_Desktop_Imaging
             xfImport = new Forms.DicomImporter.xfImportDicoms();
             if (xfImport.ShowDialog() == DialogResult.OK)
                 ImportUtility.ImportDicoms(xfImport.SelectedPath);
+            xfImport.Dispose();
         }
 
        
@@ -493,6 +504,7 @@ namespace Canvas_Desktop_Imaging
 
                     
                 }
+                xfImportImages.Dispose();
             }
         }
 
@@ -565,6 +577,7 @@ namespace Canvas_Desktop_Imaging
             xf = new xfLayoutOptions();
             if (xf.ShowDialog() == DialogResult.OK)
                 LayoutViewManager.Load(xf.SelectedLayout);
+            xf.Dispose();
         }
 
         private void bbiBrowseLayouts_ItemClick(object sender, ItemClickEventArgs e)
@@ -601,7 +614,7 @@ namespace Canvas_Desktop_Imaging
         private void bbiZoomIn_ItemClick(object sender, ItemClickEventArgs e)
         {
             BarButtonItem bbi;
-            bbi = sender as BarButtonItem;
+            bbi = e.Item as BarButtonItem;
             if (bbi != null)
             {
                 // One handler serves all tool buttons and dispatches on the item's Name. A renamed
@@ -723,6 +736,7 @@ namespace Canvas_Desktop_Imaging
                     newOrder.Save();
                 else
                     newOrder.Delete();
+                xf.Dispose();
 
             }
         }
@@ -741,6 +755,7 @@ namespace Canvas_Desktop_Imaging
                 // Only OK saves. On any other result the order is neither saved nor deleted here.
                 if (xfWorklist.ShowDialog() == DialogResult.OK)
                     selectedEvent.Save();
+                xfWorklist.Dispose();
             }
         }
 

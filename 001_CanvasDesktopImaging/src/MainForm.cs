@@ -210,8 +210,12 @@ namespace Canvas_Desktop_Imaging
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 // Image.FromFile keeps the file open for as long as this Image is alive, so the
-                // file cannot be moved or deleted while it is shown.
+                // file cannot be moved or deleted while it is shown. The image shown before is
+                // released.
+                System.Drawing.Image previous = pictureEdit1.Image;
                 pictureEdit1.Image = System.Drawing.Image.FromFile(dialog.FileName);
+                if (previous != null)
+                    previous.Dispose();
                 pictureEdit1.Visible = true;
                 pictureEdit1.BringToFront();
             }
@@ -320,7 +324,7 @@ namespace Canvas_Desktop_Imaging
             // The start is the day's midnight and the end is the next midnight with a strict "<",
             // so the range covers exactly one calendar day. A study at 23:59 is included, and one
             // at 00:00 the following day is not.
-            CriteriaOperator op = CriteriaOperator.Parse(string.Format("StudyDate >= #{0}# and StudyDate < #{1}#", date, dateend));
+            CriteriaOperator op = CriteriaOperator.Parse("StudyDate >= ? and StudyDate < ?", date, dateend);
 
             var images = new XPCollection<Data.Images>(xpcPatients.Session, op);
 
@@ -380,6 +384,7 @@ namespace Canvas_Desktop_Imaging
 
                 f1.ApplyInPlace(img);
                 pictureEdit1.Image = img.ToManagedImage();
+                img.Dispose();
 
                 
                 AForge.Imaging.Filters.ContrastStretch f4 = new AForge.Imaging.Filters.ContrastStretch();

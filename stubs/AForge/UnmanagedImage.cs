@@ -4,7 +4,7 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 
 namespace AForge.Imaging {
-	public class UnmanagedImage {
+	public class UnmanagedImage : System.IDisposable {
 		internal readonly int Width, Height, Stride;
 		internal readonly PixelFormat Format;
 		internal readonly byte[] Data;
@@ -16,6 +16,9 @@ namespace AForge.Imaging {
 			Stride = (width * PixelSize + 3) & ~3;
 			Data = new byte[Stride * height];
 		}
+
+		/// <summary>The pixels are managed memory here, so nothing is left to free.</summary>
+		public void Dispose() { }
 
 		/// <summary>Bytes a pixel: 1 (grey), 3 (BGR) or 4 (BGRA).</summary>
 		internal int PixelSize => Image.GetPixelFormatSize(Format) / 8;

@@ -177,6 +177,10 @@ namespace Dicom {
 		public DicomCodeString(DicomTag tag, params string[] values) : base(tag, "CS", values) { }
 	}
 
+	public class DicomUniqueIdentifier : DicomElement {
+		public DicomUniqueIdentifier(DicomTag tag, params string[] values) : base(tag, "UI", values) { }
+	}
+
 	public class DicomShortText : DicomElement {
 		internal DicomShortText(DicomTag tag, byte[] data) : base(tag, "ST", data) { }
 		public DicomShortText(DicomTag tag, string value) : base(tag, "ST", new object[] { value }) { }

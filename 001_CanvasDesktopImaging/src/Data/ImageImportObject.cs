@@ -105,27 +105,29 @@ namespace Canvas_Desktop_Imaging.Data
 
           //Load a PDF file
           pdfDocument.Load(fFileName);
+          try
+          {
+            // Only the first page is used for the preview.
+            PDFPage pdfPage = pdfDocument.Pages[0];
 
-          // Only the first page is used for the preview.
-          PDFPage pdfPage = pdfDocument.Pages[0];
-
-          //Convert the specified page to an Image
-          Bitmap bmpPage = pdfPage.ConvertToImage(pdfDPI);
-
-          // The page is rendered at pdfDPI and then shrunk, so raising pdfDPI costs time but
-          // leaves the preview size the same.
-          Image = ImageUtility.ResizeImage(bmpPage, 200);
-
-          //Close the PDF document
-          pdfDocument.Close();
+            //Convert the specified page to an Image
+            using (Bitmap bmpPage = pdfPage.ConvertToImage(pdfDPI))
+              // The page is rendered at pdfDPI and then shrunk, so raising pdfDPI costs time but
+              // leaves the preview size the same.
+              Image = ImageUtility.ResizeImage(bmpPage, 200);
+          }
+          finally
+          {
+            //Close the PDF document
+            pdfDocument.Close();
+          }
         }
         else
         {
           IsEncapsulatedPDF = false;
 
-          Image image = Image.FromFile(fFileName);
-
-          Image = ImageUtility.ResizeImage(image, 200);
+          using (Image image = Image.FromFile(fFileName))
+            Image = ImageUtility.ResizeImage(image, 200);
         }
       }
     }

@@ -116,7 +116,8 @@ namespace Canvas_Desktop_Imaging.Data
                 var path = String.Format("{0}{1}{2}", this.StoragePath, Path.DirectorySeparatorChar, this.ThumbnailImage);
 
                 if (File.Exists(path))
-                    return (Image)System.Drawing.Image.FromFile(path).Clone();
+                    using (Image image = System.Drawing.Image.FromFile(path))
+                        return (Image)image.Clone();
                 else
                     return null;
             }

@@ -80,9 +80,10 @@ namespace Canvas_Desktop_Imaging.Forms
         {
             xcImageViewer viewer = new xcImageViewer();
             DevExpress.XtraBars.Docking2010.Views.BaseDocument doc = tabbedView1.AddDocument(viewer);
-            // Any DocumentActivated raised inside AddDocument finds no entry yet, which is why
-            // Load sets the current viewer itself.
+            // AddDocument activates the new tab before it has an entry here, so the DocumentActivated
+            // it raises finds nothing and the new viewer is made current here.
             imageDocumentManager.Add(doc, viewer);
+            CurrentImageViewer = viewer;
             return doc;
         }
 
@@ -96,13 +97,15 @@ namespace Canvas_Desktop_Imaging.Forms
         {
             if (imageDocumentManager.ContainsKey(e.Document))
             {
+                if (CurrentImageViewer == imageDocumentManager[e.Document])
+                    CurrentImageViewer = null;
                 imageDocumentManager[e.Document].Dispose();
                 imageDocumentManager.Remove(e.Document);
             }
         }
 
         /// <summary>
-        /// New tabs become current only when activated.
+        /// The new tab becomes current.
         /// </summary>
         private void bbiAddDocumentView_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -6,6 +6,7 @@ using Alvevia.Canvas.Desktop.Dicom.Data;
 using Canvas_Desktop_Imaging.Data.Settings;
 using System.IO;
 using O2S.Components.PDFView4NET;
+using DevExpress.XtraEditors;
 
 namespace Canvas_Desktop_Imaging.Utility
 {
@@ -30,8 +31,9 @@ namespace Canvas_Desktop_Imaging.Utility
                         continue;
 
                     File.Copy(FileName, DicomFilePath, true);
-                    System.Drawing.Image image = objInfo.OpenFirstImageFrame();
-                    ImageUtility.ResizeImage(image, 200).Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    using (System.Drawing.Image image = objInfo.OpenFirstImageFrame())
+                    using (System.Drawing.Image thumbnail = ImageUtility.ResizeImage(image, 200))
+                        thumbnail.Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
 
                     Images studyImage = new Images(XpoDefault.Session)
                     {
@@ -50,7 +52,10 @@ namespace Canvas_Desktop_Imaging.Utility
                     currentPatient.ImageCollection.Add(studyImage);
                     studyImage.Save();
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(string.Format("{0} could not be imported: {1}", FileName, ex.Message), "Import");
+                }
             }
             currentPatient.Save();
         }
@@ -72,13 +77,14 @@ namespace Canvas_Desktop_Imaging.Utility
                 string[] FileNames = System.IO.Directory.GetFiles(Path, "*.dcm");
                 foreach (string FilePath in FileNames)
                 {
-                    ImportUtility.ImportDicom(FilePath);
+                    if (!ImportUtility.ImportDicom(FilePath))
+                        XtraMessageBox.Show(string.Format("{0} could not be imported.", FilePath), "Import");
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, "Import");
             }
         }
 
@@ -117,17 +123,26 @@ namespace Canvas_Desktop_Imaging.Utility
                     PDFDocument pdfDoc = new PDFDocument();
                     pdfDoc.SerialNumber = "YOUR-PDFVIEW4NET-SERIAL-NUMBER";
                     pdfDoc.Load(iio.FileName);
-                    sourceImage = pdfDoc.Pages[0].ConvertToImage(150);
-                    ImageUtility.ResizeImage(sourceImage, 200).Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
-                    pdfDoc.Close();
+                    try
+                    {
+                        sourceImage = pdfDoc.Pages[0].ConvertToImage(150);
+                        using (System.Drawing.Image thumbnail = ImageUtility.ResizeImage(sourceImage, 200))
+                            thumbnail.Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    }
+                    finally
+                    {
+                        pdfDoc.Close();
+                    }
 
                 }
                 else
                 {
                     DicomObject.CreateImage(DicomFilePath);
                     sourceImage = System.Drawing.Image.FromFile(iio.FileName);
-                    ImageUtility.ResizeImage(sourceImage, 200).Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    using (System.Drawing.Image thumbnail = ImageUtility.ResizeImage(sourceImage, 200))
+                        thumbnail.Save(ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
+                sourceImage.Dispose();
 
                 Images studyImage = new Images(XpoDefault.Session)
                 {
@@ -155,8 +170,12 @@ namespace Canvas_Desktop_Imaging.Utility
             return success;
         }
 
-        internal static void ImportDicom(string DicomFile)
+        /// <summary>
+        /// Returns whether the file was imported, as ImportImage does.
+        /// </summary>
+        internal static bool ImportDicom(string DicomFile)
         {
+            bool success = true;
             DicomFileSummaryInformation summaryInformation;
             try
             {
@@ -169,9 +188,9 @@ namespace Canvas_Desktop_Imaging.Utility
                {
                     File.Copy(DicomFile, paths.DicomFilePath, true);
 
-                    System.Drawing.Image image = summaryInformation.OpenFirstImageFrame();
-
-                    ImageUtility.ResizeImage(image, 200).Save(paths.ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    using (System.Drawing.Image image = summaryInformation.OpenFirstImageFrame())
+                    using (System.Drawing.Image thumbnail = ImageUtility.ResizeImage(image, 200))
+                        thumbnail.Save(paths.ThumbnailFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
 
                     Images studyImage = new Images(objPatient.Session)
                     {
@@ -194,14 +213,16 @@ namespace Canvas_Desktop_Imaging.Utility
                     objPatient.ImageCollection.Add(studyImage);
                     studyImage.Save();
                 }
-                catch (Exception) { }
+                catch (Exception) { success = false; }
 
                 objPatient.Save();
             }
             catch (Exception ex)
             {
                 System.Console.Write(ex.Message);
+                success = false;
             }
+            return success;
         }
 
         private static bool IsPlainFileName(string name)

@@ -43,7 +43,7 @@ namespace Canvas_Desktop_Imaging.Utility
         {
             string[] patientMap = PatientDicomName.Split('^');
             string LastName = patientMap[0].Trim();
-            string FirstName = patientMap.Length > 1 ? patientMap[1] : patientMap[0];
+            string FirstName = (patientMap.Length > 1 ? patientMap[1] : patientMap[0]).Trim();
             var FamilyNameCheck = new BinaryOperator("FamilyName", LastName);
             var GivenNameCheck = new BinaryOperator("GivenName", FirstName);
             var PatientIDCheck = new BinaryOperator("PatientID", PatientID);
@@ -54,7 +54,7 @@ namespace Canvas_Desktop_Imaging.Utility
             Patients patient = session.FindObject<Patients>(criteria);
             if (patient == null)
             {
-                Patients newPatient = new Patients(XpoDefault.Session)
+                Patients newPatient = new Patients(session)
                 {
                     DateTimeofBirth = Birthdate,
                     PatientID = PatientID,

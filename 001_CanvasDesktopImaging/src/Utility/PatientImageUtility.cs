@@ -13,8 +13,8 @@ namespace Canvas_Desktop_Imaging.Utility
             OFD = new OpenFileDialog() { Title = "Open Patient Image", Filter = "Images|*.png;*.jpg;*.gif;*.bmp;*.tif;*.tiff" };
             if (OFD.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                image = System.Drawing.Image.FromFile(OFD.FileName);
-                return ImageUtility.ResizeImage(image, 80);
+                using (image = System.Drawing.Image.FromFile(OFD.FileName))
+                    return ImageUtility.ResizeImage(image, 80);
             }
 
             else

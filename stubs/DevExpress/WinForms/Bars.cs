@@ -36,9 +36,11 @@ namespace DevExpress.XtraBars {
 		public SuperToolTip SuperTip { get; set; }
 		public BarShortcut ItemShortcut { get; set; }
 		public event ItemClickEventHandler ItemClick;
+		// The ribbon whose Items hold this item: the sender of ItemClick, as the clicked item comes in the event's Item.
+		internal object Manager { get; set; }
 
 		public void PerformClick() { OnClick(); }
-		protected virtual void OnClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
+		protected virtual void OnClick() { ItemClick?.Invoke(Manager ?? this, new ItemClickEventArgs(this)); }
 
 		/// <summary>A flat button: large ones show the image above the caption.</summary>
 		internal virtual IEnumerable<Control> CreateViews(bool large) {
@@ -170,6 +172,12 @@ namespace DevExpress.XtraBars {
 	}
 
 	public class BarItems : Collection<BarItem> {
+		readonly object fOwner;
+		internal BarItems(object owner) { fOwner = owner; }
 		public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+		protected override void InsertItem(int index, BarItem item) {
+			item.Manager = fOwner;
+			base.InsertItem(index, item);
+		}
 	}
 }

@@ -63,11 +63,12 @@ namespace DevExpress.XtraBars.Ribbon {
 		bool fMinimized, fBodyShown = true, fCreated;
 
 		public RibbonControl() {
+			Items = new BarItems(this);
 			Dock = DockStyle.Top;
 			Controls.Add(fBody);
 			Controls.Add(fHeader);
 		}
-		public BarItems Items { get; } = new BarItems();
+		public BarItems Items { get; }
 		public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
 		public int MaxItemId { get; set; }
 		public RibbonPageCollection Pages { get; } = new RibbonPageCollection();

@@ -144,7 +144,7 @@ namespace DevExpress.XtraBars.Docking2010.Views {
 		public bool Cancel { get; set; }
 	}
 
-	/// <summary>Documents as pages of a TabControl in the manager's container; a Close button closes the active one.</summary>
+	/// <summary>Documents as pages of a TabControl in the manager's container; a new one is activated; a Close button closes the active one.</summary>
 	public class BaseView : Component, ISupportInitialize {
 		readonly List<BaseDocument> fDocuments = new List<BaseDocument>();
 		TabControl fTabs;
@@ -169,6 +169,7 @@ namespace DevExpress.XtraBars.Docking2010.Views {
 			document.Page.Controls.Add(control);
 			fDocuments.Add(document);
 			fTabs.TabPages.Add(document.Page);
+			fTabs.SelectedTab = document.Page;
 			return document;
 		}
 

@@ -113,8 +113,8 @@ namespace DevExpress.Data.Filtering {
 		}
 	}
 
-	// Grammar: or-terms of and-terms of comparisons (=, <, >=, like) between property names,
-	// ? parameters and #date# literals in the current culture.
+	// Grammar: or-terms of and-terms of comparisons (=, <, >=, like) between property names
+	// and ? parameters.
 	class Parser {
 		readonly string fText;
 		readonly object[] fArgs;
@@ -165,14 +165,6 @@ namespace DevExpress.Data.Filtering {
 			if (fPos < fText.Length && fText[fPos] == '?') {
 				fPos++;
 				return new OperandValue(fArgs[fArg++]);
-			}
-			if (fPos < fText.Length && fText[fPos] == '#') {
-				int end = fText.IndexOf('#', fPos + 1);
-				if (end < 0)
-					throw Error();
-				var date = DateTime.Parse(fText.Substring(fPos + 1, end - fPos - 1), CultureInfo.CurrentCulture);
-				fPos = end + 1;
-				return new OperandValue(date);
 			}
 			int start = fPos;
 			while (fPos < fText.Length && (char.IsLetterOrDigit(fText[fPos]) || fText[fPos] == '_'))

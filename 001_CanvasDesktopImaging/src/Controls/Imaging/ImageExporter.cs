@@ -62,7 +62,7 @@ namespace Canvas_Desktop_Imaging.Controls.Imaging
                     }
                     rpt.DataSource = images;
                     // The current time in the name keeps repeat reports in one folder apart.
-                    string outfile = string.Format("{0}\\ImageReport_{1}.pdf", Options.Path, DateTime.Now.ToString("yyyyMMddhhmmss"));
+                    string outfile = string.Format("{0}\\ImageReport_{1}.pdf", Options.Path, DateTime.Now.ToString("yyyyMMddHHmmss"));
                     var rpTool1 = new DevExpress.XtraReports.UI.ReportPrintTool(rpt);
 
                     rpt.ExportToPdf(outfile);
@@ -83,6 +83,7 @@ namespace Canvas_Desktop_Imaging.Controls.Imaging
                     rps.ShowRibbonPreviewDialog();
                     break;
             }
+            rpt.Dispose();
         }
 
 
@@ -107,12 +108,12 @@ namespace Canvas_Desktop_Imaging.Controls.Imaging
             try
             {
                 // Overwrite is on, so an existing file of that name in the target folder is
-                // replaced; a failed copy is skipped and the loop goes on.
+                // replaced; a failed copy is reported and the loop goes on.
                 System.IO.File.Copy(InputFile, OutputFile,true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Export");
             }
         }
     }

@@ -31,21 +31,21 @@ namespace Canvas_Desktop_Imaging.Data.Layout
         private string fLayoutXmlDefinitionPath;
 
 
+        [Size(1024)]
         public string Description
         {
             get { return fDescription; }
             set { SetPropertyValue("Description", ref fDescription, value); }
         }
-        [Size(1024)]
         private string fDescription;
 
 
+        [Size(1024)]
         public string Name
         {
             get { return fName; }
             set { SetPropertyValue("Name", ref fName, value); }
         }
-        [Size(1024)]
         private string fName;
         #endregion
 

@@ -30,12 +30,12 @@ namespace Canvas_Desktop_Imaging.Data.Layout
         }
         private Guid fuid;
 
+        [Size(1024)]
         public string ControlName
         {
             get { return fControlName; }
             set { SetPropertyValue("ControlName", ref fControlName, value); }
         }
-        [Size(1024)]
         private string fControlName;
         #endregion
 

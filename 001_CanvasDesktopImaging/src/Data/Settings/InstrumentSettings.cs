@@ -19,11 +19,11 @@ namespace Canvas_Desktop_Imaging.Data.Settings
         {
         }
 
-        public static ImageStorageSettings Instance
+        public static InstrumentSettings Instance
         {
             get
             {
-                return XpoDefault.Session.FindObject<ImageStorageSettings>(null);
+                return XpoDefault.Session.FindObject<InstrumentSettings>(null);
             }
         }
 

@@ -173,6 +173,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
                 }
                 HideSplashScreen();
             }
+            fd.Dispose();
 
             
         }
@@ -188,6 +189,8 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             if (importImage != null )
             {
                 this.ShowSplashScreen("Loading Image", "Please wait while the image is loaded");
+                // The image previewed before is released once the new one is shown.
+                System.Drawing.Image previewed = imageBox.Image;
 
                 // Only the first page of a PDF is previewed. It is rendered to a bitmap at 150 dpi
                 // and the document is closed afterwards; a letter-size page gives 1275 by 1650
@@ -198,12 +201,21 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
                 {
                     PDFDocument doc = new PDFDocument();
                     doc.SerialNumber = "YOUR-PDFVIEW4NET-SERIAL-NUMBER";
-                    doc.Load(importImage.FileName);
-                    imageBox.Image = doc.Pages[0].ConvertToImage(150);
-                    doc.Close();
+                    try
+                    {
+                        doc.Load(importImage.FileName);
+                        imageBox.Image = doc.Pages[0].ConvertToImage(150);
+                    }
+                    finally
+                    {
+                        doc.Close();
+                        this.HideSplashScreen();
+                    }
                 }
 
                 this.HideSplashScreen();
+                if (previewed != null)
+                    previewed.Dispose();
             }
         }
 
@@ -273,7 +285,8 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
                     // Export uses only the focused card. Laterality is written as the enum name,
                     // such as "Left", and the study date comes from the import object, not the
                     // ribbon date editor.
-                    DicomImageObject dio = CurrentPatient.CreateDicomObject();
+                    // Without a patient the file is written with no patient details.
+                    DicomImageObject dio = CurrentPatient != null ? CurrentPatient.CreateDicomObject() : new DicomImageObject();
                     dio.ImageSourceFile = importImage.FileName;
                     dio.Laterality = importImage.Laterality.ToString();
                     dio.Comment = importImage.Comment;
@@ -417,7 +430,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
 
         private void bbiLateralityRight_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            BarButtonItem bbi = sender as BarButtonItem;
+            BarButtonItem bbi = e.Item as BarButtonItem;
             ImageImportObject.LateraltiyMode lm = ImageImportObject.LateraltiyMode.None;
 
 
@@ -425,7 +438,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             if (bbi != null)
             {
                 // These four laterality buttons share one handler and are told apart by Name. A
-                // renamed button, or a sender that is not a BarButtonItem, leaves the value at
+                // renamed button, or an item that is not a BarButtonItem, leaves the value at
                 // None.
                 switch (bbi.Name)
                 {

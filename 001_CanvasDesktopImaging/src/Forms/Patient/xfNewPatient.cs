@@ -39,7 +39,7 @@ namespace Canvas_Desktop_Imaging.Forms.Patient
                     // bound patient before saving.
                     Validate();
                     DialogResult = System.Windows.Forms.DialogResult.OK;
-                    DevExpress.Xpo.XpoDefault.Session.Save(xpcPatients);
+                    xpcPatients.Session.Save(xpcPatients);
                     Close();
                     break;
                 case "Cancel":

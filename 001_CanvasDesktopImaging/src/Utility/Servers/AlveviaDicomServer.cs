@@ -90,7 +90,8 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
 
     internal void StartMainMWLScp()
     {
-      Data.ServerScpSettings scpSettings = XpoDefault.Session.FindObject<Data.ServerScpSettings>(null);
+      BinaryOperator HostComputerCriteria = new BinaryOperator("ServerHostComputerName", System.Environment.MachineName);
+      Data.ServerScpSettings scpSettings = XpoDefault.Session.FindObject<Data.ServerScpSettings>(HostComputerCriteria);
       if (null != scpSettings)
       {
         try
@@ -143,7 +144,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
         }
         catch (Exception ex)
         {
-          modalityController.Running = true;
+          modalityController.Running = false;
           modalityController.Status = "Error : "+ ex.Message;
         }
       }
@@ -308,18 +309,18 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
           DicomDataset scheduledStepSequenceDataset = new DicomDataset();
           scheduledStepSequenceDataset.Remove(new DicomTag[] { DicomTag.Item });    //remove should be called first so it doesn't clear add(object)
 
-          scheduledStepSequenceDataset.Add(new DicomShortString(DicomTag.ScheduledProcedureStepID, "N/A"));
+          scheduledStepSequenceDataset.Add(new DicomShortString(DicomTag.ScheduledProcedureStepID, patientAppointment.ScheduledProcedureID));
+          scheduledStepSequenceDataset.Add(new DicomDate(DicomTag.ScheduledProcedureStepStartDate, patientAppointment.ScheduledProcedureStartDate));
+          scheduledStepSequenceDataset.Add(new DicomCodeString(DicomTag.Modality, patientAppointment.Modality));
 
           DicomSequence scheduleProcSeq = new DicomSequence(DicomTag.ScheduledProcedureStepSequence, new DicomDataset[]{scheduledStepSequenceDataset});
 
           DicomItem[] workListItems = new DicomItem[]{ new DicomPersonName(DicomTag.PatientName, patientAppointment.PatientName),                         
                                                        new DicomLongString(DicomTag.PatientID, patientAppointment.PatientID),
                                                        new DicomDate(DicomTag.PatientBirthDate, patientAppointment.PatientBirthdate),
-                                                       new DicomDate(DicomTag.ScheduledProcedureStepStartDate, patientAppointment.ScheduledProcedureStartDate),
-                                                       new DicomLongString(DicomTag.StudyInstanceUID, patientAppointment.StudyInstanceUID), 
-                                                       new DicomShortString(DicomTag.Modality, patientAppointment.Modality), 
+                                                       new DicomUniqueIdentifier(DicomTag.StudyInstanceUID, patientAppointment.StudyInstanceUID), 
                                                        new DicomShortString(DicomTag.AccessionNumber, patientAppointment.AccessionNumber),
-                                                       new DicomLongString(DicomTag.RequestedProcedureID, RequestProcID)
+                                                       new DicomShortString(DicomTag.RequestedProcedureID, RequestProcID)
                                                      };
 
           DicomDataset workListDataset = new DicomDataset(workListItems);
@@ -349,7 +350,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
     {
       CriteriaOperator SearchCriteria = CriteriaOperator.Parse("ApplicationEntityTitle = ?", CallingAET ?? string.Empty);
 
-      Modalities retVal = XpoDefault.Session.FindObject<Modalities>(SearchCriteria);
+      Modalities retVal = new Session().FindObject<Modalities>(SearchCriteria);
 
       return retVal;
     }

@@ -95,7 +95,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
 
         public void OnConnectionClosed(int errorCode)
         {
-
+            session.Dispose();
         }
 
         public DicomCStoreResponse OnCStoreRequest(DicomCStoreRequest request)
@@ -116,11 +116,16 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
 
             DicomTranscoder.LoadCodecs(null, "Dicom.Native*.dll");
             
+            string TempImport = System.IO.Path.GetTempFileName(); 
             try
             {
-                string TempImport = System.IO.Path.GetTempFileName(); 
                 request.File.Save(TempImport);
-                Utility.ImportUtility.ImportDicom(TempImport);
+                if (!Utility.ImportUtility.ImportDicom(TempImport))
+                    return new DicomCStoreResponse(request, DicomStatus.ProcessingFailure);
+            }
+            catch (Exception) { return new DicomCStoreResponse(request, DicomStatus.ProcessingFailure); }
+            finally
+            {
                 try
                 {
                     if (System.IO.File.Exists(TempImport))
@@ -128,7 +133,6 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
                 }
                 catch (Exception) { }
             }
-            catch (Exception) { }
 
             return new DicomCStoreResponse(request, DicomStatus.Success);
 

@@ -7,7 +7,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
     /// <summary>
     /// Only Running reports its changes through PropertyChanged; the other setters raise nothing.
     /// </summary>
-    public class ModalityControllerDataStructure
+    public class ModalityControllerDataStructure : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
         private string name;
