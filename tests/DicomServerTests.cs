@@ -88,6 +88,12 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Equal(new DateTime(2020, 3, 4), stored.StudyDate);
 			Assert.True(File.Exists(Path.Combine(stored.StoragePath, stored.DicomImage)));
 			Assert.True(File.Exists(Path.Combine(stored.StoragePath, stored.ThumbnailImage)));
+
+			// A file without pixel data gives no thumbnail, so it is not imported and the sender is told.
+			Process.Start("dcmodify", "-nb -ea PixelData \"" + file + "\"").WaitForExit();
+			using (new DicomServer<CStoreSCP>(fPort))
+				output = Modality("store", file);
+			Assert.Contains("Response: Processing Failure [0x0110]", output);
 		}
 	}
 }

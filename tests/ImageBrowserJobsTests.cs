@@ -275,6 +275,19 @@ namespace Canvas_Desktop_Imaging.Tests {
 				viewer.BindingContext[images].Position = row;
 				Assert.Equal(size, cell.Image.Size);
 			}
+
+			// An added view is the one the next image goes to; with the last view closed, none takes it.
+			Field<BarItem>(viewer, "bbiAddDocumentView").PerformClick();
+			var added = All(viewer).OfType<xcImageViewer>().Single(c => c != cell);
+			viewer.BindingContext[images].Position = 1;
+			Assert.Equal(new Size(8, 2), added.Image.Size);
+			Assert.Equal(new Size(6, 4), cell.Image.Size);
+			var close = All(viewer).OfType<Button>().Single(b => b.Text == "Close");
+			close.PerformClick();
+			close.PerformClick();
+			var shown = cell.Image;
+			viewer.BindingContext[images].Position = 0;
+			Assert.Same(shown, cell.Image);
 		}
 
 		static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));

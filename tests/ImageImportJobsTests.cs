@@ -218,6 +218,16 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Contains("SecondaryCaptureImageStorage", Dump(image));
 			Assert.Contains("(0010,0010) PN [Doe^Jane]", Dump(image));
 			Assert.Contains("(0042,0012) LO [application/pdf]", Dump(pdf));
+
+			// The form opened without a patient exports the card with no patient details.
+			fForm.Dispose();
+			fForm = new xfImportImages();
+			fForm.Show();
+			AddCards(F("a.png"));
+			Focus(0);
+			using (Answer("Save", FileName(pdf + ".dcm")))
+				Click("bbiExportDicom");
+			Assert.DoesNotContain("Doe^Jane", Dump(pdf + ".dcm"));
 		}
 
 		[Fact]

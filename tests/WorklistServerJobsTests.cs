@@ -116,7 +116,7 @@ namespace Canvas_Desktop_Imaging.Tests {
 			new ModalityWorklist(XpoDefault.Session) {
 				PatientName = name, PatientID = "ID-" + accession, PatientBirthdate = new DateTime(1970, 1, 2), ManufacturerModelName = model,
 				ScheduledProcedureStartDate = date, Active = active, AccessionNumber = accession, Modality = "XC", RequestedProcedureID = "RP-" + accession,
-				StudyInstanceUID = "1.2.3." + accession.Length
+				StudyInstanceUID = "1.2.3." + accession.Length, ScheduledProcedureID = "SP-" + accession
 			}.Save();
 		}
 
@@ -227,6 +227,8 @@ namespace Canvas_Desktop_Imaging.Tests {
 		[Fact]
 		public void ServersStartedWithTheMainWindowAnswerEchoStoreAndEachModalitysWorklist() {
 			int[] port = FreePorts(5);
+			// Another computer's server settings come first; this computer's are the ones that start.
+			new ServerScpSettings(XpoDefault.Session) { ServerHostComputerName = "OTHER-PC", MwlScpPort = port[4], CStoreScpPort = port[4] }.Save();
 			new ServerScpSettings(XpoDefault.Session) { ServerHostComputerName = Environment.MachineName, MwlScpPort = port[0], CStoreScpPort = port[1] }.Save();
 			new Modalities(XpoDefault.Session) { Name = "Camera", ApplicationEntityTitle = "CAM1", ManufacturerModelName = "Cam X", ServerAetTitle = "CANVAS", CFindPort = port[2], CStorePort = port[3], UseSeparateStorageServer = true }.Save();
 			new Modalities(XpoDefault.Session) { Name = "Scope", ApplicationEntityTitle = "SCOPE1", ManufacturerModelName = "Scope Y", CFindPort = port[4] }.Save();
@@ -249,11 +251,13 @@ namespace Canvas_Desktop_Imaging.Tests {
 					Assert.Equal(new[] { "Response: Success [0x0000]" }, Responses(Modality(port[4], "SCOPE1", "echo")));
 					Assert.Contains("Response: Success [0x0000]", Modality(port[3], "CAM1", "store", file));
 
-					// The calling modality gets its model's active orders of the day, each with the fields a device reads.
+					// The calling modality gets its model's active orders of the day, each with the fields a device reads,
+					// the step's own in the scheduled procedure step item.
 					string cam = Modality(port[2], "CAM1", "find", today);
 					Assert.Equal(new[] { "Response: Pending [0xFF00]", "Response: Success [0x0000]" }, Responses(cam));
-					foreach (string field in new[] { "PatientName: Doe^Jane", "PatientID: ID-A1", "PatientBirthDate: 19700102", "ScheduledProcedureStepStartDate: " + today,
-						"StudyInstanceUID: 1.2.3.2", "Modality: XC", "AccessionNumber: A1", "RequestedProcedureID: RP-A1", "RetrieveAETitle: CANVAS" })
+					foreach (string field in new[] { "PatientName: Doe^Jane", "PatientID: ID-A1", "PatientBirthDate: 19700102", "UI StudyInstanceUID: 1.2.3.2",
+						"AccessionNumber: A1", "SH RequestedProcedureID: RP-A1", "RetrieveAETitle: CANVAS", "    (0008,0060) CS Modality: XC",
+						"    (0040,0002) DA ScheduledProcedureStepStartDate: " + today, "    (0040,0009) SH ScheduledProcedureStepID: SP-A1" })
 						Assert.Contains(field, cam);
 
 					// An AE title that no modality has gets the day's active orders of every model.
