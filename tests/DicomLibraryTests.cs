@@ -26,6 +26,8 @@ namespace Canvas_Desktop_Imaging.Tests {
 
 		string F(string name) => Path.Combine(fDir, name);
 
+		static int TempFiles() => Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp").Length;
+
 		static string Run(string tool, string arguments) {
 			var start = new ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
 			using (var process = Process.Start(start)) {
@@ -107,12 +109,17 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Equal("XC", summary.Modality);
 			Assert.Equal(1, summary.FrameCount);
 			Assert.Equal(summary.SopInstanceUid, Run("dcmdump", "+P SOPInstanceUID \"" + F("implicit.dcm") + "\"").Split('[', ']')[1]);
+			int temps = TempFiles();
 			using (var frame = new Bitmap(summary.OpenFirstImageFrame())) {
 				Assert.Equal(new Size(4, 2), frame.Size);
 				// The frame comes back through JPEG, so only its broad lines are checked.
 				Assert.True(frame.GetPixel(0, 0).R > frame.GetPixel(0, 0).B);
 				Assert.True(frame.GetPixel(0, 1).GetBrightness() < frame.GetPixel(3, 1).GetBrightness());
 			}
+			Assert.Equal(temps, TempFiles());
+			using (var frame = summary.GetFrameImage(0))
+				Assert.Equal(new Size(4, 2), frame.Size);
+			Assert.Equal(temps, TempFiles());
 		}
 
 		[Fact]

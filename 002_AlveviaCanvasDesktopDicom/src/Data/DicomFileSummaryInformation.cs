@@ -153,12 +153,14 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
             else {
                 global::Dicom.Imaging.DicomImage dicomImage = new global::Dicom.Imaging.DicomImage( DataSet );
                 Image RenderedImage = dicomImage.RenderImage();
-                string TempFile = Path.GetTempFileName();
-                RenderedImage.Save( TempFile, ImageFormat.Jpeg );
+                MemoryStream JpegStream = new MemoryStream();
+                RenderedImage.Save( JpegStream, ImageFormat.Jpeg );
+                RenderedImage.Dispose();
+                JpegStream.Position = 0;
 
-                // Image.FromFile keeps the file locked until the returned image is disposed. The
+                // The returned image reads from the stream, which stays open with it. The
                 // result has been through JPEG compression.
-                return Image.FromFile( TempFile );
+                return Image.FromStream( JpegStream );
             }
         }
 
@@ -183,10 +185,12 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
             try {
                 global::Dicom.Imaging.DicomImage dicomImage = new global::Dicom.Imaging.DicomImage( DataSet );
                 Image RenderedImage = dicomImage.RenderImage( FrameIndex );
-                string TempFile = Path.GetTempFileName();
-                RenderedImage.Save( TempFile, ImageFormat.Jpeg );
+                MemoryStream JpegStream = new MemoryStream();
+                RenderedImage.Save( JpegStream, ImageFormat.Jpeg );
+                RenderedImage.Dispose();
+                JpegStream.Position = 0;
 
-                return Image.FromFile( TempFile );
+                return Image.FromStream( JpegStream );
             }
             catch ( Exception ) {}
             return null;
