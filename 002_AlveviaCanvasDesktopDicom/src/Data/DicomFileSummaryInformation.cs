@@ -138,15 +138,20 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                 PDFDocument pdfDoc = new PDFDocument {
                     SerialNumber = "YOUR-PDFVIEW4NET-SERIAL-NUMBER"
                 };
-                pdfDoc.Load( TempPDFName );
-                Bitmap tempImage = pdfDoc.Pages[ 0 ].ConvertToImage( pdfDPI );
-                // Closed before the delete so the document no longer holds the file.
-                pdfDoc.Close();
-
-                // The bitmap is already in memory, so a failed delete is ignored.
+                Bitmap tempImage;
                 try {
-                    File.Delete( TempPDFName );
-                } catch ( Exception ) { }
+                    pdfDoc.Load( TempPDFName );
+                    tempImage = pdfDoc.Pages[ 0 ].ConvertToImage( pdfDPI );
+                }
+                finally {
+                    // Closed before the delete so the document no longer holds the file.
+                    pdfDoc.Close();
+
+                    // A failed delete is ignored; any bitmap is already in memory.
+                    try {
+                        File.Delete( TempPDFName );
+                    } catch ( Exception ) { }
+                }
 
                 return tempImage;
             }
