@@ -216,7 +216,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                 try {
                     // Falls back to the SOP Instance UID so a file with no series UID still gets a
                     // key.
-                    SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID );
+                    SeriesInstanceUid = dFile.Dataset.Contains( DicomTag.SeriesInstanceUID ) ? dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID ) : null;
                     if ( String.IsNullOrEmpty( SeriesInstanceUid ) )
                         SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SOPInstanceUID );
                 }
@@ -252,7 +252,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
 
 
                 try {
-                    SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID );
+                    SeriesInstanceUid = dFile.Dataset.Contains( DicomTag.SeriesInstanceUID ) ? dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID ) : null;
                     if ( String.IsNullOrEmpty( SeriesInstanceUid ) )
                         SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SOPInstanceUID );
                 }
@@ -295,7 +295,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
 
                 try {
                     // The series-level Laterality is checked first, then Image Laterality.
-                    Laterality = dFile.Dataset.Get<string>( DicomTag.Laterality );
+                    Laterality = dFile.Dataset.Contains( DicomTag.Laterality ) ? dFile.Dataset.Get<string>( DicomTag.Laterality ) : null;
                     if ( String.IsNullOrEmpty( Laterality ) )
                         Laterality = dFile.Dataset.Get<string>( DicomTag.ImageLaterality );
                 }
