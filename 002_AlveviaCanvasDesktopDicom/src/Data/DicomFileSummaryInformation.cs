@@ -304,14 +304,17 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                 }
 
                 // A PDF has no pixel frames, and only its first page is shown, so it counts as one
-                // frame.
-                if ( DataSet.Get<string>( DicomTag.SOPClassUID ) == CommonSOPClasses.EncapsulatedPDF ) {
-                    FrameCount = 1;
+                // frame. A failure leaves FrameCount at 0.
+                try {
+                    if ( DataSet.Get<string>( DicomTag.SOPClassUID ) == CommonSOPClasses.EncapsulatedPDF ) {
+                        FrameCount = 1;
+                    }
+                    else {
+                        global::Dicom.Imaging.DicomImage Image = new global::Dicom.Imaging.DicomImage( dFile.Dataset );
+                        FrameCount = Image.NumberOfFrames;
+                    }
                 }
-                else {
-                    global::Dicom.Imaging.DicomImage Image = new global::Dicom.Imaging.DicomImage( dFile.Dataset );
-                    FrameCount = Image.NumberOfFrames;
-                }
+                catch ( Exception ) { }
             
               
             }
