@@ -307,7 +307,9 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data
             bitmap = GetValidImage(bitmap);
 
             int rows, columns;
-            var pixels = GetPixels(bitmap, out rows, out columns);
+            byte[] pixels;
+            using (bitmap)
+                pixels = GetPixels(bitmap, out rows, out columns);
             var buffer = new MemoryByteBuffer(pixels);
 
             InitializeDataset(dataset);
