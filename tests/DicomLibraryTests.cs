@@ -92,6 +92,9 @@ namespace Canvas_Desktop_Imaging.Tests {
 			string dump = Run("dcmdump", "\"" + F("report.dcm") + "\"");
 			Assert.Contains("(0008,0016) UI =EncapsulatedPDFStorage", dump);
 			Assert.Contains("(0010,0010) PN [Roe^Rick]", dump);
+			// The request names no birth date or sex, so both stay empty.
+			Assert.Contains("(0010,0030) DA (no value available)", dump);
+			Assert.Contains("(0010,0040) CS (no value available)", dump);
 			Assert.Contains("(0042,0012) LO [application/pdf]", dump);
 			Assert.Contains("(0040,a043) SQ", dump);
 		}

@@ -30,7 +30,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
 
         public static void FillDatasetIODs(DicomDataset dataset)
         {
-			dataset.Add(DicomTag.PatientSex, "M");
+			dataset.Add(DicomTag.PatientSex, string.Empty);
 			dataset.Add(DicomTag.StudyDate, DateTime.Now);
 			dataset.Add(DicomTag.StudyTime, DateTime.Now);
 			dataset.Add(DicomTag.AccessionNumber, string.Empty);

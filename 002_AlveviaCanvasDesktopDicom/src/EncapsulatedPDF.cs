@@ -27,7 +27,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
                 DicomDataset dataset = new DicomDataset();
 
 				CreatePatientDemographicsModule(ref dataset, CStore);
-                dataset.Add(DicomTag.PatientBirthDate, DateTime.Today);
+                dataset.Add(DicomTag.PatientBirthDate, string.Empty);
 
                 // Reusing one study UID with different Instance values groups documents under one
                 // study with distinct series UIDs.
