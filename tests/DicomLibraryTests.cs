@@ -26,6 +26,8 @@ namespace Canvas_Desktop_Imaging.Tests {
 
 		string F(string name) => Path.Combine(fDir, name);
 
+		static int TempFiles() => Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp").Length;
+
 		static string Run(string tool, string arguments) {
 			var start = new ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
 			using (var process = Process.Start(start)) {
@@ -90,6 +92,9 @@ namespace Canvas_Desktop_Imaging.Tests {
 			string dump = Run("dcmdump", "\"" + F("report.dcm") + "\"");
 			Assert.Contains("(0008,0016) UI =EncapsulatedPDFStorage", dump);
 			Assert.Contains("(0010,0010) PN [Roe^Rick]", dump);
+			// The request names no birth date or sex, so both stay empty.
+			Assert.Contains("(0010,0030) DA (no value available)", dump);
+			Assert.Contains("(0010,0040) CS (no value available)", dump);
 			Assert.Contains("(0042,0012) LO [application/pdf]", dump);
 			Assert.Contains("(0040,a043) SQ", dump);
 		}
@@ -107,12 +112,17 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Equal("XC", summary.Modality);
 			Assert.Equal(1, summary.FrameCount);
 			Assert.Equal(summary.SopInstanceUid, Run("dcmdump", "+P SOPInstanceUID \"" + F("implicit.dcm") + "\"").Split('[', ']')[1]);
+			int temps = TempFiles();
 			using (var frame = new Bitmap(summary.OpenFirstImageFrame())) {
 				Assert.Equal(new Size(4, 2), frame.Size);
 				// The frame comes back through JPEG, so only its broad lines are checked.
 				Assert.True(frame.GetPixel(0, 0).R > frame.GetPixel(0, 0).B);
 				Assert.True(frame.GetPixel(0, 1).GetBrightness() < frame.GetPixel(3, 1).GetBrightness());
 			}
+			Assert.Equal(temps, TempFiles());
+			using (var frame = summary.GetFrameImage(0))
+				Assert.Equal(new Size(4, 2), frame.Size);
+			Assert.Equal(temps, TempFiles());
 		}
 
 		[Fact]

@@ -138,27 +138,34 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                 PDFDocument pdfDoc = new PDFDocument {
                     SerialNumber = "YOUR-PDFVIEW4NET-SERIAL-NUMBER"
                 };
-                pdfDoc.Load( TempPDFName );
-                Bitmap tempImage = pdfDoc.Pages[ 0 ].ConvertToImage( pdfDPI );
-                // Closed before the delete so the document no longer holds the file.
-                pdfDoc.Close();
-
-                // The bitmap is already in memory, so a failed delete is ignored.
+                Bitmap tempImage;
                 try {
-                    File.Delete( TempPDFName );
-                } catch ( Exception ) { }
+                    pdfDoc.Load( TempPDFName );
+                    tempImage = pdfDoc.Pages[ 0 ].ConvertToImage( pdfDPI );
+                }
+                finally {
+                    // Closed before the delete so the document no longer holds the file.
+                    pdfDoc.Close();
+
+                    // A failed delete is ignored; any bitmap is already in memory.
+                    try {
+                        File.Delete( TempPDFName );
+                    } catch ( Exception ) { }
+                }
 
                 return tempImage;
             }
             else {
                 global::Dicom.Imaging.DicomImage dicomImage = new global::Dicom.Imaging.DicomImage( DataSet );
                 Image RenderedImage = dicomImage.RenderImage();
-                string TempFile = Path.GetTempFileName();
-                RenderedImage.Save( TempFile, ImageFormat.Jpeg );
+                MemoryStream JpegStream = new MemoryStream();
+                RenderedImage.Save( JpegStream, ImageFormat.Jpeg );
+                RenderedImage.Dispose();
+                JpegStream.Position = 0;
 
-                // Image.FromFile keeps the file locked until the returned image is disposed. The
+                // The returned image reads from the stream, which stays open with it. The
                 // result has been through JPEG compression.
-                return Image.FromFile( TempFile );
+                return Image.FromStream( JpegStream );
             }
         }
 
@@ -183,10 +190,12 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
             try {
                 global::Dicom.Imaging.DicomImage dicomImage = new global::Dicom.Imaging.DicomImage( DataSet );
                 Image RenderedImage = dicomImage.RenderImage( FrameIndex );
-                string TempFile = Path.GetTempFileName();
-                RenderedImage.Save( TempFile, ImageFormat.Jpeg );
+                MemoryStream JpegStream = new MemoryStream();
+                RenderedImage.Save( JpegStream, ImageFormat.Jpeg );
+                RenderedImage.Dispose();
+                JpegStream.Position = 0;
 
-                return Image.FromFile( TempFile );
+                return Image.FromStream( JpegStream );
             }
             catch ( Exception ) {}
             return null;
@@ -207,7 +216,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                 try {
                     // Falls back to the SOP Instance UID so a file with no series UID still gets a
                     // key.
-                    SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID );
+                    SeriesInstanceUid = dFile.Dataset.Contains( DicomTag.SeriesInstanceUID ) ? dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID ) : null;
                     if ( String.IsNullOrEmpty( SeriesInstanceUid ) )
                         SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SOPInstanceUID );
                 }
@@ -243,7 +252,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
 
 
                 try {
-                    SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID );
+                    SeriesInstanceUid = dFile.Dataset.Contains( DicomTag.SeriesInstanceUID ) ? dFile.Dataset.Get<string>( DicomTag.SeriesInstanceUID ) : null;
                     if ( String.IsNullOrEmpty( SeriesInstanceUid ) )
                         SeriesInstanceUid = dFile.Dataset.Get<string>( DicomTag.SOPInstanceUID );
                 }
@@ -286,7 +295,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
 
                 try {
                     // The series-level Laterality is checked first, then Image Laterality.
-                    Laterality = dFile.Dataset.Get<string>( DicomTag.Laterality );
+                    Laterality = dFile.Dataset.Contains( DicomTag.Laterality ) ? dFile.Dataset.Get<string>( DicomTag.Laterality ) : null;
                     if ( String.IsNullOrEmpty( Laterality ) )
                         Laterality = dFile.Dataset.Get<string>( DicomTag.ImageLaterality );
                 }
@@ -295,14 +304,17 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                 }
 
                 // A PDF has no pixel frames, and only its first page is shown, so it counts as one
-                // frame.
-                if ( DataSet.Get<string>( DicomTag.SOPClassUID ) == CommonSOPClasses.EncapsulatedPDF ) {
-                    FrameCount = 1;
+                // frame. A failure leaves FrameCount at 0.
+                try {
+                    if ( DataSet.Get<string>( DicomTag.SOPClassUID ) == CommonSOPClasses.EncapsulatedPDF ) {
+                        FrameCount = 1;
+                    }
+                    else {
+                        global::Dicom.Imaging.DicomImage Image = new global::Dicom.Imaging.DicomImage( dFile.Dataset );
+                        FrameCount = Image.NumberOfFrames;
+                    }
                 }
-                else {
-                    global::Dicom.Imaging.DicomImage Image = new global::Dicom.Imaging.DicomImage( dFile.Dataset );
-                    FrameCount = Image.NumberOfFrames;
-                }
+                catch ( Exception ) { }
             
               
             }
