@@ -45,11 +45,11 @@ namespace Alvevia.Canvas.Desktop.Dicom
 			dataset.Add(DicomTag.ImageLaterality, "");
         }
 
-        public static string SetDatasetInstanceUids(DicomDataset dataset, DicomUID StudyIntanceUid, int Instance = 1)
+        public static string SetDatasetInstanceUids(DicomDataset dataset, DicomUID StudyInstanceUid, int Instance = 1)
         {
-            string SeriesInstanceUID = String.Format("{0}.{1}", StudyIntanceUid.UID, Instance);
+            string SeriesInstanceUID = String.Format("{0}.{1}", StudyInstanceUid.UID, Instance);
 
-            dataset.Add(DicomTag.StudyInstanceUID, StudyIntanceUid.UID);
+            dataset.Add(DicomTag.StudyInstanceUID, StudyInstanceUid.UID);
             dataset.Add(DicomTag.SeriesInstanceUID, SeriesInstanceUID);
             dataset.Add(DicomTag.SOPInstanceUID, SeriesInstanceUID);  // must be the same as series for encapsulated document data
 
@@ -62,9 +62,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
             // on the tick count changing between calls.
             var builder = new StringBuilder().Append("1.2.826.0.1.3680043.9.1161").Append('.').Append(DateTime.UtcNow.Ticks);
 
-            DicomUID uid = new DicomUID(builder.ToString(), "SOP Instance UID", DicomUidType.SOPInstance);
-                
-            return uid;
+            return new DicomUID(builder.ToString(), "SOP Instance UID", DicomUidType.SOPInstance);
         }
     }
 }

@@ -9,14 +9,14 @@ namespace Alvevia.Canvas.Desktop.Dicom
     public class EncapsulatedPDF
     {
 		/// <summary>
-		/// Returns false on any failure and leaves DicomFile empty. On success DicomFile holds the
-		/// written path. A null AlveviaStudyUid gets a freshly generated one.
+		/// Returns false on any failure and leaves DicomFileName empty. On success DicomFileName holds
+		/// the written path. A null AlveviaStudyUid gets a freshly generated one.
 		/// </summary>
-		public static bool Create(Canvas.Desktop.Dicom.Data.CStoreRequest CStore, string OutputPath, string PdfFile, out string DicomFile, int Instance = 1, DicomUID AlveviaStudyUid = null)
+		public static bool Create(Canvas.Desktop.Dicom.Data.CStoreRequest CStore, string OutputPath, string PdfFile, out string DicomFileName, int Instance = 1, DicomUID AlveviaStudyUid = null)
         {
 			bool result = true;
 
-			DicomFile = string.Empty;
+			DicomFileName = string.Empty;
 
             try
             {
@@ -67,7 +67,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
                 DicomFile dicomFileData = new DicomFile(dataset);
                 dicomFileData.Save(dicomFile);
 
-                DicomFile = dicomFile;
+                DicomFileName = dicomFile;
             }
             catch (Exception e)
             {

@@ -310,8 +310,8 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data {
                         FrameCount = 1;
                     }
                     else {
-                        global::Dicom.Imaging.DicomImage Image = new global::Dicom.Imaging.DicomImage( dFile.Dataset );
-                        FrameCount = Image.NumberOfFrames;
+                        global::Dicom.Imaging.DicomImage dicomImage = new global::Dicom.Imaging.DicomImage( dFile.Dataset );
+                        FrameCount = dicomImage.NumberOfFrames;
                     }
                 }
                 catch ( Exception ) { }

@@ -182,9 +182,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data
             if (this.StudyInstanceUid == null)
                 this.StudyInstanceUid = DicomUtility.GenerateUid();
 
-            var seriesUid = string.Format("{0}.{1}", this.StudyInstanceUid.UID, this.Instance);
-
-            this.SeriesInstanceUid = seriesUid;
+            this.SeriesInstanceUid = string.Format("{0}.{1}", this.StudyInstanceUid.UID, this.Instance);
         }
    
         /// <summary>
@@ -394,11 +392,11 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data
         {
             if (bitmap.PixelFormat != PixelFormat.Format24bppRgb)
             {
-                using (var clone = bitmap)
+                using (var source = bitmap)
                 {
-                    bitmap = new Bitmap(clone.Width, clone.Height, PixelFormat.Format24bppRgb);
+                    bitmap = new Bitmap(source.Width, source.Height, PixelFormat.Format24bppRgb);
                     using (var graphic = Graphics.FromImage(bitmap))
-                        graphic.DrawImage(clone, 0, 0, clone.Width, clone.Height);
+                        graphic.DrawImage(source, 0, 0, source.Width, source.Height);
                 }
             } 
                              
