@@ -319,14 +319,14 @@ namespace Canvas_Desktop_Imaging.Tests {
 			Assert.Equal(Color.FromArgb(0, 0, 0).ToArgb(), ((Bitmap)picture.Image).GetPixel(0, 0).ToArgb());
 			Assert.Equal(Color.FromArgb(255, 255, 255).ToArgb(), ((Bitmap)picture.Image).GetPixel(4, 2).ToArgb());
 			// Fourier shows the transform of the picture stretched to 1024 x 1024.
-			Click("bbiFastForwardFourierTransform");
+			Click("bbiFastFourierTransform");
 			Assert.Equal(new Size(1024, 1024), picture.Image.Size);
 
 			using (Answer(OpenFile(dicom)))
 				Click("bbiOpenDicom");
 			Assert.Equal(new Size(6, 4), picture.Image.Size);
 			Click("bbiFilter");
-			Click("bbiFastForwardFourierTransform");
+			Click("bbiFastFourierTransform");
 		}
 	}
 }

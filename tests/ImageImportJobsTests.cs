@@ -171,7 +171,7 @@ namespace Canvas_Desktop_Imaging.Tests {
 			// The instrument is chosen in the ribbon's list of the instruments made in Settings.
 			var instruments = All(fForm).OfType<LookUpEdit>().Single().Controls.OfType<ComboBox>().Single();
 			instruments.SelectedIndex = instruments.Items.IndexOf("Fundus");
-			Assert.All(Cards, c => Assert.Equal(ImageImportObject.LateraltiyMode.Both, c.Laterality));
+			Assert.All(Cards, c => Assert.Equal(ImageImportObject.LateralityMode.Both, c.Laterality));
 			Assert.All(Cards, c => Assert.Equal("Fundus", c.Instrument));
 		}
 

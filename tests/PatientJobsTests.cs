@@ -204,13 +204,13 @@ namespace Canvas_Desktop_Imaging.Tests {
 				Type(dialog, "GivenNameTextEdit", "Anne");
 				Press(dialog, "Save");
 			}))
-				Click("bbiEditImage");
+				Click("bbiEditPatient");
 			Focus("Goldsmith");
 			using (Answer(dialog => {
 				Type(dialog, "GivenNameTextEdit", "Robert");
 				Press(dialog, "Cancel");
 			}))
-				Click("bbiEditImage");
+				Click("bbiEditPatient");
 
 			Assert.Equal(new[] { "Bob", "Anne" }, Stored.Select(p => p.GivenName));
 		}

@@ -6,7 +6,7 @@ namespace Canvas_Desktop_Imaging
 
 
 
-        private void InitializeComponentPart2()
+        private void InitializeRibbonAndPatients()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             DevExpress.Utils.SuperToolTip superToolTip3 = new DevExpress.Utils.SuperToolTip();
@@ -20,35 +20,35 @@ namespace Canvas_Desktop_Imaging
             bciViewLarge.Id = 21;
             bciViewLarge.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bciViewLarge.LargeGlyph"));
             bciViewLarge.Name = "bciViewLarge";
-            bciViewLarge.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewMedium_ItemClick);
+            bciViewLarge.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewStyle_ItemClick);
             bciViewExtraLarge.Caption = "Extra Large";
             bciViewExtraLarge.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             bciViewExtraLarge.Glyph = (global::System.Drawing.Image)(resources.GetObject("bciViewExtraLarge.Glyph"));
             bciViewExtraLarge.Id = 22;
             bciViewExtraLarge.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bciViewExtraLarge.LargeGlyph"));
             bciViewExtraLarge.Name = "bciViewExtraLarge";
-            bciViewExtraLarge.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewMedium_ItemClick);
+            bciViewExtraLarge.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewStyle_ItemClick);
             bciViewTiles.Caption = "Tiles";
             bciViewTiles.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             bciViewTiles.Glyph = (global::System.Drawing.Image)(resources.GetObject("bciViewTiles.Glyph"));
             bciViewTiles.Id = 23;
             bciViewTiles.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bciViewTiles.LargeGlyph"));
             bciViewTiles.Name = "bciViewTiles";
-            bciViewTiles.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewMedium_ItemClick);
+            bciViewTiles.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewStyle_ItemClick);
             bciViewList.Caption = "List";
             bciViewList.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             bciViewList.Glyph = (global::System.Drawing.Image)(resources.GetObject("bciViewList.Glyph"));
             bciViewList.Id = 24;
             bciViewList.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bciViewList.LargeGlyph"));
             bciViewList.Name = "bciViewList";
-            bciViewList.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewMedium_ItemClick);
+            bciViewList.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewStyle_ItemClick);
             bciViewContent.Caption = "Content";
             bciViewContent.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             bciViewContent.Glyph = (global::System.Drawing.Image)(resources.GetObject("bciViewContent.Glyph"));
             bciViewContent.Id = 25;
             bciViewContent.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bciViewContent.LargeGlyph"));
             bciViewContent.Name = "bciViewContent";
-            bciViewContent.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewMedium_ItemClick);
+            bciViewContent.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewStyle_ItemClick);
             barButtonGroup1.Caption = "barButtonGroup1";
             barButtonGroup1.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             barButtonGroup1.Id = 26;
@@ -187,39 +187,39 @@ namespace Canvas_Desktop_Imaging
             bbiToolSelection.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bbiToolSelection.LargeGlyph"));
             bbiToolSelection.Name = "bbiToolSelection";
             bbiToolSelection.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            bbiToolSelection.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiZoomIn_ItemClick);
+            bbiToolSelection.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTool_ItemClick);
             bbiToolWindowLevel.Caption = "Level-Window";
             bbiToolWindowLevel.Id = 51;
             bbiToolWindowLevel.Name = "bbiToolWindowLevel";
-            bbiToolWindowLevel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiZoomIn_ItemClick);
+            bbiToolWindowLevel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTool_ItemClick);
             bbiToolZoom.Caption = "Zoom Tool";
             bbiToolZoom.Glyph = (global::System.Drawing.Image)(resources.GetObject("bbiToolZoom.Glyph"));
             bbiToolZoom.Id = 52;
             bbiToolZoom.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bbiToolZoom.LargeGlyph"));
             bbiToolZoom.Name = "bbiToolZoom";
             bbiToolZoom.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            bbiToolZoom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiZoomIn_ItemClick);
+            bbiToolZoom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTool_ItemClick);
             bbiZoomIn.Caption = "Zoom In";
             bbiZoomIn.Glyph = (global::System.Drawing.Image)(resources.GetObject("bbiZoomIn.Glyph"));
             bbiZoomIn.Id = 53;
             bbiZoomIn.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bbiZoomIn.LargeGlyph"));
             bbiZoomIn.Name = "bbiZoomIn";
             bbiZoomIn.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            bbiZoomIn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiZoomIn_ItemClick);
+            bbiZoomIn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTool_ItemClick);
             bbiZoomOut.Caption = "Zoom Out";
             bbiZoomOut.Glyph = (global::System.Drawing.Image)(resources.GetObject("bbiZoomOut.Glyph"));
             bbiZoomOut.Id = 54;
             bbiZoomOut.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bbiZoomOut.LargeGlyph"));
             bbiZoomOut.Name = "bbiZoomOut";
             bbiZoomOut.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            bbiZoomOut.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiZoomIn_ItemClick);
+            bbiZoomOut.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTool_ItemClick);
             bbiZoomToFit.Caption = "Fit";
             bbiZoomToFit.Glyph = (global::System.Drawing.Image)(resources.GetObject("bbiZoomToFit.Glyph"));
             bbiZoomToFit.Id = 55;
             bbiZoomToFit.LargeGlyph = (global::System.Drawing.Image)(resources.GetObject("bbiZoomToFit.LargeGlyph"));
             bbiZoomToFit.Name = "bbiZoomToFit";
             bbiZoomToFit.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            bbiZoomToFit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiZoomIn_ItemClick);
+            bbiZoomToFit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTool_ItemClick);
             bbiRemovePatient.Caption = "Remove";
             bbiRemovePatient.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
             bbiRemovePatient.Glyph = global::Canvas_Desktop_Imaging.Properties.Resources.Patient_Man_2_Blue_Delete;
@@ -305,7 +305,7 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageHome.Name = "ribbonPageHome";
             this.ribbonPageHome.Text = "Home";
             this.ribbonPageGroup1.ItemLinks.Add(bbiNewPatient, true);
-            this.ribbonPageGroup1.ItemLinks.Add(bbiEditImage);
+            this.ribbonPageGroup1.ItemLinks.Add(bbiEditPatient);
             this.ribbonPageGroup1.ItemLinks.Add(beiPatientSearch, true);
             this.ribbonPageGroup1.ItemLinks.Add(bbiPatientSearch);
             this.ribbonPageGroup1.ItemLinks.Add(bbiClearPatientSearch);
@@ -316,7 +316,7 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageGroup14.ItemLinks.Add(bbiOpenImage, true);
             this.ribbonPageGroup14.ItemLinks.Add(bbiOpenDicom);
             this.ribbonPageGroup14.ItemLinks.Add(bbiFilter);
-            this.ribbonPageGroup14.ItemLinks.Add(bbiFastForwardFourierTransform);
+            this.ribbonPageGroup14.ItemLinks.Add(bbiFastFourierTransform);
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             this.ribbonPageGroup14.ShowCaptionButton = false;
             this.ribbonPageGroup14.Text = "Images";
@@ -390,7 +390,7 @@ namespace Canvas_Desktop_Imaging
             this.ribbonPageWorklist.Name = "ribbonPageWorklist";
             this.ribbonPageWorklist.Text = "Worklist";
             this.ribbonPageGroup11.ItemLinks.Add(bbiNewPatient);
-            this.ribbonPageGroup11.ItemLinks.Add(bbiEditImage);
+            this.ribbonPageGroup11.ItemLinks.Add(bbiEditPatient);
             this.ribbonPageGroup11.ItemLinks.Add(beiPatientSearch, true);
             this.ribbonPageGroup11.ItemLinks.Add(bbiPatientSearch);
             this.ribbonPageGroup11.ItemLinks.Add(bbiClearPatientSearch);

@@ -49,7 +49,7 @@ namespace Canvas_Desktop_Imaging
         /// order because AForge's ComplexImage takes only 8bpp grayscale bitmaps whose width and
         /// height are powers of two.
         /// </summary>
-        private void bbiFastForwardFourierTransform_ItemClick(object sender, ItemClickEventArgs e)
+        private void bbiFastFourierTransform_ItemClick(object sender, ItemClickEventArgs e)
         {
             UnmanagedImage uImage;
             uImage = UnmanagedImage.FromManagedImage(pictureEdit1.Image as Bitmap);
@@ -74,7 +74,7 @@ namespace Canvas_Desktop_Imaging
             // create complex image from image
             ComplexImage complexImage = ComplexImage.FromBitmap(resizedImage);
             resizedImage.Dispose();
-            // perform forward Fourier tranfsormation
+            // perform forward Fourier transformation
             complexImage.ForwardFourierTransform();
 
             // get complex image as bitmap
@@ -109,7 +109,7 @@ namespace Canvas_Desktop_Imaging
 
         #region Edit Patient Details
 
-        private void bbiEditImage_ItemClick(object sender, ItemClickEventArgs e)
+        private void bbiEditPatient_ItemClick(object sender, ItemClickEventArgs e)
         {
             Patients SelectedPatient;
             SelectedPatient = lvPatients.GetFocusedRow() as Patients;
@@ -218,9 +218,9 @@ namespace Canvas_Desktop_Imaging
         }
         #endregion
 
-        #region Test 112
+        #region Test
 
-        private void bbiTEst_ItemClick(object sender, ItemClickEventArgs e)
+        private void bbiTest_ItemClick(object sender, ItemClickEventArgs e)
         {
             wevImages.OptionsView.Style = DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewStyle.ExtraLarge;
         }
@@ -320,7 +320,7 @@ namespace Canvas_Desktop_Imaging
             xf.Show();
         }
 
-        private void bciViewMedium_ItemClick(object sender, ItemClickEventArgs e)
+        private void bciViewStyle_ItemClick(object sender, ItemClickEventArgs e)
         {
             BarCheckItem bci;
             bci = e.Item as BarCheckItem;
@@ -611,7 +611,7 @@ namespace Canvas_Desktop_Imaging
             LayoutViewManager.IsToolbarVisible = bciToolbars.Checked;
         }
 
-        private void bbiZoomIn_ItemClick(object sender, ItemClickEventArgs e)
+        private void bbiTool_ItemClick(object sender, ItemClickEventArgs e)
         {
             BarButtonItem bbi;
             bbi = e.Item as BarButtonItem;

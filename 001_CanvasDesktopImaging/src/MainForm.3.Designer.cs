@@ -3,7 +3,7 @@ namespace Canvas_Desktop_Imaging {
 
 
 
-        private void InitializeComponentPart3() {
+        private void InitializeImagesAndWorklist() {
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             // 

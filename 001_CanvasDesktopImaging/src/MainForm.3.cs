@@ -12,7 +12,7 @@ namespace Canvas_Desktop_Imaging {
 		/// Editor positions track their layout items plus 6 pixels, e.g. item 352 puts its editor
 		/// at 358.
 		/// </summary>
-		private void InitializeComponentPart4() {
+		private void InitializeWorklistDetails() {
 			this.RequestedProcedureDescriptionTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcModalityWorklist, "RequestedProcedureDescription", true));
 			this.RequestedProcedureDescriptionTextEdit.Location = new System.Drawing.Point(187, 358);
 			this.RequestedProcedureDescriptionTextEdit.MenuManager = this.ribbonControl1;

@@ -3,7 +3,7 @@ namespace Canvas_Desktop_Imaging
 {
     partial class MainForm
     {
-        private void InitializeComponentPart5()
+        private void InitializeFormAndEndInit()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.ItemForActive.CustomizationFormText = "Active";

@@ -21,9 +21,9 @@ namespace Canvas_Desktop_Imaging
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
         private DevExpress.XtraBars.BarButtonItem bbiFilter;
         private DevExpress.XtraBars.BarButtonItem bbiOpenDicom;
-        private DevExpress.XtraBars.BarButtonItem bbiFastForwardFourierTransform;
+        private DevExpress.XtraBars.BarButtonItem bbiFastFourierTransform;
         private DevExpress.XtraBars.BarButtonItem bbiNewPatient;
-        private DevExpress.XtraBars.BarButtonItem bbiEditImage;
+        private DevExpress.XtraBars.BarButtonItem bbiEditPatient;
         private DevExpress.XtraBars.BarButtonItem bbiImportImage;
         private DevExpress.XtraBars.BarEditItem beiPatientSearch;
         private DevExpress.XtraBars.BarButtonItem bbiPatientSearch;
@@ -36,7 +36,7 @@ namespace Canvas_Desktop_Imaging
         private DevExpress.XtraBars.BarButtonItem bbiClearPatientSearch;
         private DevExpress.XtraBars.BarButtonItem bbiAccessDatabase;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup3;
-        private DevExpress.XtraBars.BarButtonItem bbiTEst;
+        private DevExpress.XtraBars.BarButtonItem bbiTest;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageDatabase;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
         private DevExpress.XtraBars.BarButtonItem bbiSettings;
@@ -296,16 +296,16 @@ namespace Canvas_Desktop_Imaging
             this.bbiOpenImage = new DevExpress.XtraBars.BarButtonItem();
             this.bbiFilter = new DevExpress.XtraBars.BarButtonItem();
             this.bbiOpenDicom = new DevExpress.XtraBars.BarButtonItem();
-            this.bbiFastForwardFourierTransform = new DevExpress.XtraBars.BarButtonItem();
+            this.bbiFastFourierTransform = new DevExpress.XtraBars.BarButtonItem();
             this.bbiNewPatient = new DevExpress.XtraBars.BarButtonItem();
-            this.bbiEditImage = new DevExpress.XtraBars.BarButtonItem();
+            this.bbiEditPatient = new DevExpress.XtraBars.BarButtonItem();
             this.bbiImportImage = new DevExpress.XtraBars.BarButtonItem();
             this.beiPatientSearch = new DevExpress.XtraBars.BarEditItem();
             this.ritePatientSearch = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.bbiPatientSearch = new DevExpress.XtraBars.BarButtonItem();
             this.bbiClearPatientSearch = new DevExpress.XtraBars.BarButtonItem();
             this.bbiAccessDatabase = new DevExpress.XtraBars.BarButtonItem();
-            this.bbiTEst = new DevExpress.XtraBars.BarButtonItem();
+            this.bbiTest = new DevExpress.XtraBars.BarButtonItem();
             this.bbiSettings = new DevExpress.XtraBars.BarButtonItem();
             this.bbiImportDicoms = new DevExpress.XtraBars.BarButtonItem();
             this.bbiRemoveImages = new DevExpress.XtraBars.BarButtonItem();
@@ -657,15 +657,15 @@ namespace Canvas_Desktop_Imaging
             this.bbiOpenImage,
             this.bbiFilter,
             this.bbiOpenDicom,
-            this.bbiFastForwardFourierTransform,
+            this.bbiFastFourierTransform,
             this.bbiNewPatient,
-            this.bbiEditImage,
+            this.bbiEditPatient,
             this.bbiImportImage,
             this.beiPatientSearch,
             this.bbiPatientSearch,
             this.bbiClearPatientSearch,
             this.bbiAccessDatabase,
-            this.bbiTEst,
+            this.bbiTest,
             this.bbiSettings,
             this.bbiImportDicoms,
             this.bbiRemoveImages,
@@ -859,12 +859,12 @@ namespace Canvas_Desktop_Imaging
             this.bbiOpenDicom.Name = "bbiOpenDicom";
             this.bbiOpenDicom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiOpenDicom_ItemClick);
             // 
-            // bbiFastForwardFourierTransform
+            // bbiFastFourierTransform
             // 
-            this.bbiFastForwardFourierTransform.Caption = "Fourier";
-            this.bbiFastForwardFourierTransform.Id = 5;
-            this.bbiFastForwardFourierTransform.Name = "bbiFastForwardFourierTransform";
-            this.bbiFastForwardFourierTransform.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiFastForwardFourierTransform_ItemClick);
+            this.bbiFastFourierTransform.Caption = "Fourier";
+            this.bbiFastFourierTransform.Id = 5;
+            this.bbiFastFourierTransform.Name = "bbiFastFourierTransform";
+            this.bbiFastFourierTransform.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiFastFourierTransform_ItemClick);
             // 
             // bbiNewPatient
             // 
@@ -876,15 +876,15 @@ namespace Canvas_Desktop_Imaging
             this.bbiNewPatient.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.bbiNewPatient.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiNewPatient_ItemClick);
             // 
-            // bbiEditImage
+            // bbiEditPatient
             // 
-            this.bbiEditImage.Caption = "Edit";
-            this.bbiEditImage.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
-            this.bbiEditImage.Glyph = ((System.Drawing.Image)(resources.GetObject("bbiEditImage.Glyph")));
-            this.bbiEditImage.Id = 7;
-            this.bbiEditImage.Name = "bbiEditImage";
-            this.bbiEditImage.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.bbiEditImage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiEditImage_ItemClick);
+            this.bbiEditPatient.Caption = "Edit";
+            this.bbiEditPatient.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
+            this.bbiEditPatient.Glyph = ((System.Drawing.Image)(resources.GetObject("bbiEditPatient.Glyph")));
+            this.bbiEditPatient.Id = 7;
+            this.bbiEditPatient.Name = "bbiEditPatient";
+            this.bbiEditPatient.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.bbiEditPatient.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiEditPatient_ItemClick);
             // 
             // bbiImportImage
             // 
@@ -969,12 +969,12 @@ namespace Canvas_Desktop_Imaging
             this.bbiAccessDatabase.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.bbiAccessDatabase.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiAccessDatabase_ItemClick);
             // 
-            // bbiTEst
+            // bbiTest
             // 
-            this.bbiTEst.Caption = "barButtonItem2";
-            this.bbiTEst.Id = 14;
-            this.bbiTEst.Name = "bbiTEst";
-            this.bbiTEst.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTEst_ItemClick);
+            this.bbiTest.Caption = "barButtonItem2";
+            this.bbiTest.Id = 14;
+            this.bbiTest.Name = "bbiTest";
+            this.bbiTest.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTest_ItemClick);
             // 
             // bbiSettings
             // 
@@ -1034,7 +1034,7 @@ namespace Canvas_Desktop_Imaging
             this.bciViewMedium.Id = 20;
             this.bciViewMedium.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("bciViewMedium.LargeGlyph")));
             this.bciViewMedium.Name = "bciViewMedium";
-            this.bciViewMedium.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewMedium_ItemClick);
+            this.bciViewMedium.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bciViewStyle_ItemClick);
             // 
             // bciViewLarge
             // 
@@ -1044,10 +1044,10 @@ namespace Canvas_Desktop_Imaging
             //
             // Initialize other controls
             //
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeRibbonAndPatients();
+            InitializeImagesAndWorklist();
+            InitializeWorklistDetails();
+            InitializeFormAndEndInit();
         }
 
         #endregion

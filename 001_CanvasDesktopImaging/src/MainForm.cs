@@ -108,9 +108,9 @@ namespace Canvas_Desktop_Imaging
             // takes over visibility from here on.
             dataLayoutControl1.Visible = false;
 
-            // This handler is attached to sccMainApplication, whatever its name says. It is the
-            // only place outside the constructor that changes dataLayoutControl1.Visible.
-            sccMainApplication.SplitGroupPanelCollapsed += new SplitGroupPanelCollapsedEventHandler(splitContainerControl1_SplitGroupPanelCollapsed);
+            // This handler is the only place outside the constructor that changes
+            // dataLayoutControl1.Visible.
+            sccMainApplication.SplitGroupPanelCollapsed += new SplitGroupPanelCollapsedEventHandler(sccMainApplication_SplitGroupPanelCollapsed);
 
 
             // This must be created before MainForm_Load, which calls NewLayout on it without a
@@ -180,7 +180,7 @@ namespace Canvas_Desktop_Imaging
             
         }
 
-        void splitContainerControl1_SplitGroupPanelCollapsed(object sender, SplitGroupPanelCollapsedEventArgs e)
+        void sccMainApplication_SplitGroupPanelCollapsed(object sender, SplitGroupPanelCollapsedEventArgs e)
         {
             // The patient detail layout is visible only while the split panel is collapsed, and
             // hidden while it is expanded.

@@ -21,8 +21,8 @@ namespace Canvas_Desktop_Imaging.Data
   {
     private const int pdfDPI = 150;
 
-    #region enum LateraltiyMode
-    public enum LateraltiyMode
+    #region enum LateralityMode
+    public enum LateralityMode
     {
       None = 0,
       Left = 1,
@@ -39,7 +39,7 @@ namespace Canvas_Desktop_Imaging.Data
     private string               fInstrument;
     private string               fComment;
     private DateTime             fStudyDate;
-    private LateraltiyMode       fLaterality;
+    private LateralityMode       fLaterality;
     private Image                fImage;
     private string               fManufacturer;
     #endregion
@@ -76,7 +76,7 @@ namespace Canvas_Desktop_Imaging.Data
 
       Instrument = String.Empty;
       StudyDate = DateTime.Today;
-      Laterality = LateraltiyMode.None;
+      Laterality = LateralityMode.None;
     }
 
 
@@ -174,7 +174,7 @@ namespace Canvas_Desktop_Imaging.Data
     #endregion
 
     #region Property Laterality
-    public LateraltiyMode Laterality
+    public LateralityMode Laterality
     {
       get { return fLaterality; }
       set { fLaterality = value; }

@@ -52,9 +52,9 @@ namespace Canvas_Desktop_Imaging.Utility {
 			// The image scales by width when it is at least MaxDimension wide, otherwise by
 			// height. With 150, a 600x300 image gives 150x75, and a 100x50 image becomes 150x150.
 			if (ImgSource.Size.Width >= MaxDimension) {
-				Height = Convert.ToInt32((Width * ImgSource.Size.Height) / ImgSource.Size.Width);
+				Height = (Width * ImgSource.Size.Height) / ImgSource.Size.Width;
 			} else if (ImgSource.Size.Height >= MaxDimension) {
-				Width = Convert.ToInt32((Height * ImgSource.Size.Width) / ImgSource.Size.Height);
+				Width = (Height * ImgSource.Size.Width) / ImgSource.Size.Height;
 			}
 
 			// GetThumbnailImage requires an abort callback, and Abort never cancels. The data
@@ -179,9 +179,9 @@ namespace Canvas_Desktop_Imaging.Utility {
 		void xcIV_Enter(object sender, System.EventArgs e) {
 			// Focus entering a viewer makes it the target of SetTool and Export.
 			SelectedImageViewer = sender as xcImageViewer;
-			var WatcherArg = new SelectedImageViewerChangedEventArgs();
-			WatcherArg.ImageViewer = SelectedImageViewer;
-			OnSelectedImageViewerChanged(WatcherArg);
+			var args = new SelectedImageViewerChangedEventArgs();
+			args.ImageViewer = SelectedImageViewer;
+			OnSelectedImageViewerChanged(args);
 		}
 		/// <summary>
 		/// Create new Layout

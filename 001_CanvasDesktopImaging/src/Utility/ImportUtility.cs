@@ -14,15 +14,15 @@ namespace Canvas_Desktop_Imaging.Utility
     {
         internal static void ImportDicoms(Canvas_Desktop_Imaging.Data.Patients currentPatient, string[] FileNames)
         {
-            string ImagestoragePath = SettingsUtility.DicomStoragePath;
+            string ImageStoragePath = SettingsUtility.DicomStoragePath;
             foreach (string FileName in FileNames)
             {
                 DicomFileSummaryInformation objInfo = DicomFileSummaryInformation.Open(FileName);
-                string DicomStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, objInfo.StudyDate);
+                string DicomStoragePath = IOUtility.CheckStorageDirectory(ImageStoragePath, objInfo.StudyDate);
                 string DicomFileName = string.Format("{0}.dcm",objInfo.SeriesInstanceUid);
                 string DicomFilePath = string.Format("{0}\\{1}", DicomStoragePath, DicomFileName);
 
-                string ThumbnailStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, objInfo.StudyDate);
+                string ThumbnailStoragePath = IOUtility.CheckStorageDirectory(ImageStoragePath, objInfo.StudyDate);
                 string ThumbnailFileName = string.Format("{0}.jpg", objInfo.SeriesInstanceUid);
                 string ThumbnailFilePath = string.Format("{0}\\{1}", ThumbnailStoragePath, ThumbnailFileName);
                 try
@@ -105,13 +105,13 @@ namespace Canvas_Desktop_Imaging.Utility
 
                 DicomObject.InitializeDicomInstances();
 
-                string ImagestoragePath = SettingsUtility.DicomStoragePath;
+                string ImageStoragePath = SettingsUtility.DicomStoragePath;
 
-                string DicomStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, DicomObject.StudyDate);
+                string DicomStoragePath = IOUtility.CheckStorageDirectory(ImageStoragePath, DicomObject.StudyDate);
                 string DicomFileName = string.Format("{0}.dcm", DicomObject.SeriesInstanceUid);
                 string DicomFilePath = string.Format("{0}\\{1}", DicomStoragePath, DicomFileName);
 
-                string ThumbnailStoragePath = IOUtilty.CheckStorageDirectory(ImagestoragePath, DicomObject.StudyDate);
+                string ThumbnailStoragePath = IOUtility.CheckStorageDirectory(ImageStoragePath, DicomObject.StudyDate);
                 string ThumbnailFileName = string.Format("{0}.jpg", DicomObject.SeriesInstanceUid);
                 string ThumbnailFilePath = Path.Combine(ThumbnailStoragePath, ThumbnailFileName);
 
@@ -241,18 +241,18 @@ namespace Canvas_Desktop_Imaging.Utility
         {
             this.StudyDate = StudyDate;
             this.SeriesInstanceUid = SeriesInstanceUid;
-            this.ImagestoragePath = SettingsUtility.DicomStoragePath;
+            this.ImageStoragePath = SettingsUtility.DicomStoragePath;
         }
 
         public DateTime StudyDate { get; set; }
         public string SeriesInstanceUid { get; set; }
-        string ImagestoragePath { get; set; }
+        string ImageStoragePath { get; set; }
 
         public string DicomStoragePath
         {
             get
             {
-                return IOUtilty.CheckStorageDirectory(ImagestoragePath, StudyDate);
+                return IOUtility.CheckStorageDirectory(ImageStoragePath, StudyDate);
             }
         }
 

@@ -14,19 +14,19 @@ namespace Canvas_Desktop_Imaging.Utility
         {
             foreach (Images img in images)
             {
-                string DicomImage = Path.Combine(img.StoragePath, img.DicomImage);
+                string dicomImagePath = Path.Combine(img.StoragePath, img.DicomImage);
                 try
                 {
-                    if (File.Exists(DicomImage))
-                        File.Delete(DicomImage);
+                    if (File.Exists(dicomImagePath))
+                        File.Delete(dicomImagePath);
                 }
                 catch (Exception) { }
 
-                string ThumbnailImage = Path.Combine(img.StoragePath, img.ThumbnailImage);
+                string thumbnailImagePath = Path.Combine(img.StoragePath, img.ThumbnailImage);
                 try
                 {
-                    if (File.Exists(ThumbnailImage))
-                        File.Delete(ThumbnailImage);
+                    if (File.Exists(thumbnailImagePath))
+                        File.Delete(thumbnailImagePath);
                 }
                 catch (Exception) { }
 
@@ -41,9 +41,9 @@ namespace Canvas_Desktop_Imaging.Utility
 
         public static Patients Lookup(string PatientDicomName, string PatientID, DateTime Birthdate)
         {
-            string[] patientMap = PatientDicomName.Split('^');
-            string LastName = patientMap[0].Trim();
-            string FirstName = (patientMap.Length > 1 ? patientMap[1] : patientMap[0]).Trim();
+            string[] nameParts = PatientDicomName.Split('^');
+            string LastName = nameParts[0].Trim();
+            string FirstName = (nameParts.Length > 1 ? nameParts[1] : nameParts[0]).Trim();
             var FamilyNameCheck = new BinaryOperator("FamilyName", LastName);
             var GivenNameCheck = new BinaryOperator("GivenName", FirstName);
             var PatientIDCheck = new BinaryOperator("PatientID", PatientID);
@@ -54,15 +54,13 @@ namespace Canvas_Desktop_Imaging.Utility
             Patients patient = session.FindObject<Patients>(criteria);
             if (patient == null)
             {
-                Patients newPatient = new Patients(session)
+                patient = new Patients(session)
                 {
                     DateTimeofBirth = Birthdate,
                     PatientID = PatientID,
                     FamilyName = LastName,
                     GivenName = FirstName
                 };
-
-                patient = newPatient;
                 patient.Save();
             }
 

@@ -21,9 +21,7 @@ namespace Canvas_Desktop_Imaging.Utility
         if (!System.IO.Directory.Exists(string.Format("{0}\\Data", System.Windows.Forms.Application.StartupPath)))
           System.IO.Directory.CreateDirectory(string.Format("{0}\\Data", System.Windows.Forms.Application.StartupPath));
 
-        string dbFile = string.Format("{0}\\Data\\CanvasDesktopImaging.mdb", System.Windows.Forms.Application.StartupPath);
-
-        return dbFile;
+        return string.Format("{0}\\Data\\CanvasDesktopImaging.mdb", System.Windows.Forms.Application.StartupPath);
       }
     }
   }

@@ -51,12 +51,12 @@ namespace Canvas_Desktop_Imaging.Controls.Imaging {
 		/// Shows the image's first frame and keeps the image for export; its frames are listed for
 		/// stepping when it has more than one.
 		/// </summary>
-		public void AddImage(Images Image) {
-			this.Image = Image.LoadImage();
-			fImages.Add(Image);
+		public void AddImage(Images image) {
+			this.Image = image.LoadImage();
+			fImages.Add(image);
 			fFrames.Clear();
-			for (int i = 0; i < Image.FrameCount; i++)
-				fFrames.Add(new ImageFrameObject(Image.Session) { Images = Image, FileName = Image.DicomImage, FrameIndex = i });
+			for (int i = 0; i < image.FrameCount; i++)
+				fFrames.Add(new ImageFrameObject(image.Session) { Images = image, FileName = image.DicomImage, FrameIndex = i });
 			fFrameIndex = 0;
 			ShowFrameButtons();
 		}

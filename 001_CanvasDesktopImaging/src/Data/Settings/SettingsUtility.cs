@@ -9,10 +9,10 @@ namespace Canvas_Desktop_Imaging.Data.Settings
         {
             get
             {
-                ImageStorageSettings e = ImageStorageSettings.Instance;
+                ImageStorageSettings settings = ImageStorageSettings.Instance;
 
-                if (e != null)
-                    return e.DicomStoragePath;
+                if (settings != null)
+                    return settings.DicomStoragePath;
 
                 return string.Empty;
             }

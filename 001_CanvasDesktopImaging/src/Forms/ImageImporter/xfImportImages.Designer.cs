@@ -331,7 +331,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.bbiLateralityRight.Id = 13;
             this.bbiLateralityRight.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("bbiLateralityRight.LargeGlyph")));
             this.bbiLateralityRight.Name = "bbiLateralityRight";
-            this.bbiLateralityRight.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLateralityRight_ItemClick);
+            this.bbiLateralityRight.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLaterality_ItemClick);
             // 
             // bbiLateralityLeft
             // 
@@ -340,7 +340,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.bbiLateralityLeft.Id = 14;
             this.bbiLateralityLeft.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("bbiLateralityLeft.LargeGlyph")));
             this.bbiLateralityLeft.Name = "bbiLateralityLeft";
-            this.bbiLateralityLeft.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLateralityRight_ItemClick);
+            this.bbiLateralityLeft.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLaterality_ItemClick);
             // 
             // bbiLateralityBoth
             // 
@@ -349,7 +349,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.bbiLateralityBoth.Id = 15;
             this.bbiLateralityBoth.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("bbiLateralityBoth.LargeGlyph")));
             this.bbiLateralityBoth.Name = "bbiLateralityBoth";
-            this.bbiLateralityBoth.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLateralityRight_ItemClick);
+            this.bbiLateralityBoth.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLaterality_ItemClick);
             // 
             // bbiLateralityNone
             // 
@@ -358,7 +358,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.bbiLateralityNone.Id = 16;
             this.bbiLateralityNone.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("bbiLateralityNone.LargeGlyph")));
             this.bbiLateralityNone.Name = "bbiLateralityNone";
-            this.bbiLateralityNone.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLateralityRight_ItemClick);
+            this.bbiLateralityNone.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiLaterality_ItemClick);
             // 
             // ribbonPage1
             // 

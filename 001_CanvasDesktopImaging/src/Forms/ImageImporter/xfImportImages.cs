@@ -86,7 +86,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
             this.Close();
         }
 
-        #region HideSplash
+        #region Splash Screen
         private void ShowSplashScreen(String Caption = "", String Description = "")
         {
 
@@ -140,8 +140,7 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
                 }
 
                 // Only files directly in the chosen folder are listed, not those in subfolders.
-                String[] x = Directory.GetFiles(fd.SelectedPath);
-                foreach (String filePath in x)
+                foreach (String filePath in Directory.GetFiles(fd.SelectedPath))
                 {
 
                     // The extension is compared case-insensitively without its dot, so ".Tif"
@@ -428,31 +427,30 @@ namespace Canvas_Desktop_Imaging.Forms.ImageImporter
 
         }
 
-        private void bbiLateralityRight_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void bbiLaterality_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             BarButtonItem bbi = e.Item as BarButtonItem;
-            ImageImportObject.LateraltiyMode lm = ImageImportObject.LateraltiyMode.None;
+            ImageImportObject.LateralityMode lm = ImageImportObject.LateralityMode.None;
 
 
             // determine what was selected
             if (bbi != null)
             {
-                // These four laterality buttons share one handler and are told apart by Name. A
-                // renamed button, or an item that is not a BarButtonItem, leaves the value at
-                // None.
+                // The buttons are told apart by Name. A renamed button, or an item that is not a
+                // BarButtonItem, leaves the value at None.
                 switch (bbi.Name)
                 {
                     case "bbiLateralityBoth":
-                        lm = ImageImportObject.LateraltiyMode.Both;
+                        lm = ImageImportObject.LateralityMode.Both;
                         break;
                     case "bbiLateralityLeft":
-                        lm = ImageImportObject.LateraltiyMode.Left;
+                        lm = ImageImportObject.LateralityMode.Left;
                         break;
                     case "bbiLateralityRight":
-                        lm = ImageImportObject.LateraltiyMode.Right;
+                        lm = ImageImportObject.LateralityMode.Right;
                         break;
                     case "bbiLateralityNone":
-                        lm = ImageImportObject.LateraltiyMode.None;
+                        lm = ImageImportObject.LateralityMode.None;
                         break;
 
 

@@ -13,24 +13,23 @@ namespace Canvas_Desktop_Imaging.Forms.Images
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public xfImage(Data.Images images = null)
+        public xfImage(Data.Images image = null)
         {
             InitializeComponent();
-            if (images != null)
+            if (image != null)
             {
-                ((DevExpress.Xpo.XPBaseCollection)this.xpcImages).Session = ((DevExpress.Xpo.PersistentBase)images).Session;
-                this.xpcImages.Add(images);
+                this.xpcImages.Session = image.Session;
+                this.xpcImages.Add(image);
             }
         }
 
         private void xtraTabControl1_CustomHeaderButtonClick(object sender, DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventArgs e)
         {
-            string btn_Tag = e.Button.Tag.ToString();
-            switch (btn_Tag)
+            switch (e.Button.Tag.ToString())
             {
                 case "Save":
                     this.DialogResult = DialogResult.OK;
-                    ((DevExpress.Xpo.XPBaseCollection)this.xpcImages).Session.Save(this.xpcImages);
+                    this.xpcImages.Session.Save(this.xpcImages);
                     this.Close();
                     break;
                 case "Cancel":

@@ -40,8 +40,7 @@ namespace Canvas_Desktop_Imaging.Utility.Helpers {
 			if (dateTime1 == dateTime2) dateTime2 = dateTime1.AddDays(1);
 			// Both bounds are cut to midnight and the upper one is exclusive, so day 3 to day 5
 			// covers days 3 and 4.
-			var co = CriteriaOperator.Parse("ScheduledProcedureStartDate >= ? and ScheduledProcedureStartDate < ? ", DateTime.Parse(dateTime1.ToShortDateString()), DateTime.Parse(dateTime2.ToShortDateString()));
-			return co;
+			return CriteriaOperator.Parse("ScheduledProcedureStartDate >= ? and ScheduledProcedureStartDate < ? ", DateTime.Parse(dateTime1.ToShortDateString()), DateTime.Parse(dateTime2.ToShortDateString()));
 		}
 		internal static CriteriaOperator Today {
 			get {

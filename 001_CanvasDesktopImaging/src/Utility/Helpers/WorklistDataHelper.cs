@@ -27,8 +27,7 @@ namespace Canvas_Desktop_Imaging.Utility.Helpers {
 		/// <returns></returns>
 		internal static CriteriaOperator GetDateCriteria(DateTime dateTime1, DateTime dateTime2) {
 			if (dateTime1 == dateTime2) dateTime2 = dateTime1.AddDays(1);
-			var co = CriteriaOperator.Parse("ScheduledProcedureStartDate >= ? and ScheduledProcedureStartDate < ? ", DateTime.Parse(dateTime1.ToShortDateString()), DateTime.Parse(dateTime2.ToShortDateString()));
-			return co;
+			return CriteriaOperator.Parse("ScheduledProcedureStartDate >= ? and ScheduledProcedureStartDate < ? ", DateTime.Parse(dateTime1.ToShortDateString()), DateTime.Parse(dateTime2.ToShortDateString()));
 		}
 	}
 }

@@ -121,7 +121,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
           Running = false,
           Name = modality.Name,
           EHR = modality.EHRConversion,
-          Thread = modality.UseSeparateStorageServer
+          UseSeparateStorageServer = modality.UseSeparateStorageServer
         };
 
         modalityController.PropertyChanged+=new PropertyChangedEventHandler(dataStructure_PropertyChanged);
@@ -130,13 +130,11 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
 
         try
         {
-          DicomServer<CFindSCP> testCFindScp = new DicomServer<CFindSCP>(modality.CFindPort);
-          modalityController.MWLSCP = testCFindScp;
+          modalityController.MWLSCP = new DicomServer<CFindSCP>(modality.CFindPort);
 
           if (modality.UseSeparateStorageServer)
           {
-            DicomServer<CStoreSCP> testCStoreScp = new DicomServer<CStoreSCP>(modality.CStorePort);
-            modalityController.CStoreScp = testCStoreScp;
+            modalityController.CStoreScp = new DicomServer<CStoreSCP>(modality.CStorePort);
           }
 
           modalityController.Running = true;
@@ -290,8 +288,6 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
 
         XPCollection<Data.ModalityWorklist> scheduledPatients = new XPCollection<Data.ModalityWorklist>(session, overallCriteria, new SortProperty[0]);
 
-        int count = scheduledPatients.Count;
-
         foreach (Data.ModalityWorklist patientAppointment in scheduledPatients)
         {
           string RequestProcID = ((patientAppointment.ScheduledProcedures.Count>0)? patientAppointment.ScheduledProcedures[0].ProcedureID: patientAppointment.RequestedProcedureID);
@@ -333,7 +329,6 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
             workListDataset.Add<string>(DicomTag.RetrieveAETitle, new string[] { modality.ServerAetTitle });
 
           DicomCFindResponse findResponse = new DicomCFindResponse(request, DicomStatus.Pending) { Dataset = workListDataset };
-          string str = (workListDataset).WriteToString();
           rsps.Add(findResponse);
         }
       }
@@ -350,9 +345,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
     {
       CriteriaOperator SearchCriteria = CriteriaOperator.Parse("ApplicationEntityTitle = ?", CallingAET ?? string.Empty);
 
-      Modalities retVal = new Session().FindObject<Modalities>(SearchCriteria);
-
-      return retVal;
+      return new Session().FindObject<Modalities>(SearchCriteria);
     }
 
     public static CriteriaOperator CreateCriteriaForModality(Modalities SelectedModality)

@@ -105,9 +105,9 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
 
             Session session = XpoDefault.Session;
 
-            Modalities objAET = ModalityQuery.FindByAET(CallingAET);
+            Modalities modality = ModalityQuery.FindByAET(CallingAET);
 
-            string StoragePath = objAET.StoragePath;
+            string StoragePath = modality.StoragePath;
 
             if (!Directory.Exists(StoragePath))
                 StoragePath = AlveviaDicomServer.DefaultStorageDirectory;

@@ -12,7 +12,7 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
         public event PropertyChangedEventHandler PropertyChanged;
         private string name;
         private string status;
-        private bool thread;
+        private bool useSeparateStorageServer;
         private bool ehr;
         private bool fRunning = false;
 
@@ -32,10 +32,10 @@ namespace Canvas_Desktop_Imaging.Utility.Servers
             set { status = value; }
         }
 
-        public bool Thread
+        public bool UseSeparateStorageServer
         {
-            get { return thread; }
-            set { thread = value; }
+            get { return useSeparateStorageServer; }
+            set { useSeparateStorageServer = value; }
         }
 
         public bool EHR

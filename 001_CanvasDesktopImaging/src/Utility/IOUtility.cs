@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Canvas_Desktop_Imaging.Utility
 {
-    public class IOUtilty
+    public class IOUtility
     {
 
 
